@@ -10,6 +10,7 @@ namespace UAV_Control
         [STAThread]
         static void Main()
         {
+            Costura.AssemblyLoader.Attach();
             // 系统语言跟随（默认）
             CultureInfo systemLang = CultureInfo.CurrentUICulture;
             // Sets the UI culture before any form exists, so resources load in the system

@@ -639,7 +639,7 @@ namespace UAV_Control
             settingPage.Text = Resources.basic_setting;
             formation_setting_gb.Text = Resources.formation_setting;
             flight_id_tips.Text = Resources.number_range;
-            flight_mode.Text = Resources.formation_setting;
+            flight_mode.Text = Resources.flight_mode;
             flight_id_labl.Text = Resources.aircraft_number;
             formation_write_btn.Text = Resources.send;
             formation_read_btn.Text = Resources.read;
