@@ -417,6 +417,8 @@ namespace UAV_Control
             update_port_func();
 
             serialPort = new SerialPortHelper();
+            serialPort.ConnectionStatusChanged += new SerialPortHelper.ConnectionStatusChangedEventHandler(SerialPort_ConnectionStatusChanged);
+            serialPort.MessageReceived += new SerialPortHelper.MessageReceivedEventHandler(SerialPort_MessageReceived);
         }
 
         private void update_port_btn_Click(object sender, EventArgs e)
@@ -500,9 +502,6 @@ namespace UAV_Control
                     // The port is set to 8 data bits, no parity and one stop bit, and the device
                     // must use the same framing.
                     serialPort.SetPort(StrPort, baude, StopBits.One, Parity.None, DataBits.Eight);
-                    serialPort.ConnectionStatusChanged += new SerialPortHelper.ConnectionStatusChangedEventHandler(SerialPort_ConnectionStatusChanged);
-
-                    serialPort.MessageReceived += new SerialPortHelper.MessageReceivedEventHandler(SerialPort_MessageReceived);
                     // Reads and writes time out after 500 ms.
                     serialPort.SetReadTimeOut(500);
                     serialPort.SetWriteTimeOut(500);

@@ -60,7 +60,7 @@ namespace UAV_Control
                 // ids 0x11, 0x12 and 0x13 reach the port is not fixed by this method.
                 Task.Factory.StartNew(async () =>
                 {
-                    command = new byte[23];
+                    byte[] command = new byte[23];
                     command[0] = 0xaa;
                     command[1] = 0xaf;
                     command[2] = 0x11;
@@ -96,7 +96,7 @@ namespace UAV_Control
                 });
                 Task.Factory.StartNew(async () =>
                 {
-                    command = new byte[23];
+                    byte[] command = new byte[23];
                     command[0] = 0xaa;
                     command[1] = 0xaf;
                     command[2] = 0x12;
@@ -132,7 +132,7 @@ namespace UAV_Control
                 });
                 Task.Factory.StartNew(async () =>
                 {
-                    command = new byte[23];
+                    byte[] command = new byte[23];
                     command[0] = 0xaa;
                     command[1] = 0xaf;
                     command[2] = 0x13;
@@ -622,7 +622,7 @@ namespace UAV_Control
 
         /// <summary>
         /// Asks the drone to report its formation settings (command 0x07). The lock and restore
-        /// steps act on height_read_btn and the open-port button.
+        /// steps act on formation_read_btn and the open-port button.
         /// </summary>
         private void formation_read_btn_Click(object sender, EventArgs e)
         {
@@ -641,17 +641,17 @@ namespace UAV_Control
                 System.Console.WriteLine("Send:" + BitConverter.ToString(command).Replace("-", " "));
                 send_data_txt.Text = PortSendCount.ToString();
                 data_send_txt.AppendText("Send-raw:" + BitConverter.ToString(command).Replace("-", " ") + " // request formation value" + Environment.NewLine);
-                height_read_btn.Text = UAV_Control.Properties.Resources.reading;
-                height_read_btn.Enabled = false;
+                formation_read_btn.Text = UAV_Control.Properties.Resources.reading;
+                formation_read_btn.Enabled = false;
                 open_port_btn.Enabled = false;
                 Task.Factory.StartNew(async () =>
                 {
                     await Task.WhenAll(Task.Delay(waitRead));
                     this.Invoke(new Action(() =>
                     {
-                        height_read_btn.Enabled = true;
+                        formation_read_btn.Enabled = true;
                         open_port_btn.Enabled = true;
-                        height_read_btn.Text = UAV_Control.Properties.Resources.read;
+                        formation_read_btn.Text = UAV_Control.Properties.Resources.read;
                     }));
                 });
             }
