@@ -3,6 +3,9 @@ using System.Globalization;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace UAV_Control.Tests
 {
@@ -28,6 +31,30 @@ namespace UAV_Control.Tests
             return (T)typeof(mainWindows).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
         }
 
+        public string Text(string control)
+        {
+            return Get<Control>(control).Text;
+        }
+
+        public void SetText(string control, string text)
+        {
+            Get<Control>(control).Text = text;
+        }
+
+        public void Select(string comboBox, int index)
+        {
+            Get<ComboBox>(comboBox).SelectedIndex = index;
+        }
+
+        /// <summary>
+        /// Shows a tab page; a button on a hidden page can't be clicked.
+        /// </summary>
+        public void ShowTab(int index)
+        {
+            Get<TabControl>("basicSetting").SelectedIndex = index;
+            Application.DoEvents();
+        }
+
         public void Click(string button)
         {
             Get<Button>(button).PerformClick();
@@ -35,19 +62,48 @@ namespace UAV_Control.Tests
         }
 
         /// <summary>
-        /// Runs the message loop until the condition holds or the time is up.
+        /// Calls a private handler directly, as Windows would.
         /// </summary>
-        public bool PumpUntil(Func<bool> done, int milliseconds = 3000)
+        public void Call(string method, params object[] args)
+        {
+            typeof(mainWindows).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Form, args);
+        }
+
+        /// <summary>
+        /// Picks the port and presses the open button.
+        /// </summary>
+        public void Open(string port)
+        {
+            Get<ComboBox>("serial_port_list").SelectedItem = port;
+            Click("open_port_btn");
+            Assert.Equal("打开", Text("serial_status_bar_txt"));
+        }
+
+        /// <summary>
+        /// Runs the message loop until the condition holds; fails the test after the time is up.
+        /// </summary>
+        public void Wait(Func<bool> done, int milliseconds = 3000)
         {
             DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
             while (!done())
             {
-                if (DateTime.Now > end)
-                    return false;
+                Assert.True(DateTime.Now < end, "timed out");
                 Application.DoEvents();
                 Thread.Sleep(10);
             }
-            return true;
+        }
+
+        /// <summary>
+        /// Runs the message loop for a while, so that anything still on its way arrives.
+        /// </summary>
+        public void Pump(int milliseconds)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+            while (DateTime.Now < end)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
         }
 
         public void Dispose()
