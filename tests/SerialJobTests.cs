@@ -30,6 +30,19 @@ namespace UAV_Control.Tests
             return device.LinesSince(mark).Where(l => l.StartsWith("got  AA AF 1")).ToArray();
         }
 
+        /// <summary>
+        /// Writes the PID boxes with one roll rate changed; returns the stand-in's mark before
+        /// the write, once its four frames have arrived.
+        /// </summary>
+        private int WritePidWithRollRate(FormHarness h, string rollRate)
+        {
+            h.SetText("rol_rate_txt_0", rollRate);
+            int mark = device.Mark();
+            h.Click("write_pid_btn");
+            h.Wait(() => PidFramesSince(mark).Length >= 4);
+            return mark;
+        }
+
         [Fact]
         public void RefreshListsTheDevicePort()
         {
@@ -163,10 +176,7 @@ namespace UAV_Control.Tests
             {
                 h.Open(Port);
                 h.ShowTab(1);
-                h.SetText("rol_rate_txt_0", "1500");
-                int mark = device.Mark();
-                h.Click("write_pid_btn");
-                h.Wait(() => PidFramesSince(mark).Length >= 4);
+                int mark = WritePidWithRollRate(h, "1500");
                 h.Pump(200);
                 string[] frames = PidFramesSince(mark);
                 Assert.Equal(new[] { "10", "11", "12", "13" }, frames.Select(l => l.Substring(11, 2)).OrderBy(f => f));
@@ -188,10 +198,7 @@ namespace UAV_Control.Tests
             {
                 h.Open(Port);
                 h.ShowTab(1);
-                h.SetText("rol_rate_txt_0", "1500");
-                int mark = device.Mark();
-                h.Click("write_pid_btn");
-                h.Wait(() => PidFramesSince(mark).Length >= 4);
+                int mark = WritePidWithRollRate(h, "1500");
                 h.Click("reset_pid_btn");
                 h.Wait(() => device.LinesSince(mark).Contains("PID restored to defaults"));
                 h.Click("read_pid_btn");
