@@ -85,6 +85,22 @@ namespace UAV_Control.Tests
             }
         }
 
+        [Fact]
+        public void SwitchingLanguageKeepsThePortOpen()
+        {
+            using (var h = new FormHarness())
+            {
+                h.Open(Port);
+                h.Click("button2");
+                Assert.Equal("Close port", h.Text("open_port_btn"));
+                Assert.Equal("Open", h.Text("serial_status_bar_txt"));
+
+                h.Click("open_port_btn");
+                Assert.False(h.Get<SerialPortHelper>("serialPort").IsConnected);
+                Assert.Equal("Closed", h.Text("serial_status_bar_txt"));
+            }
+        }
+
         [Theory]
         [InlineData("channel_txt", "42", "channel_write_btn", "AA AF 05 02 01 2A 8B", "channel_read_btn", "042")]
         [InlineData("password_1_txt", "1234", "password_write_btn", "AA AF 06 02 0C 22 8F", "password_read_btn", "1234")]

@@ -652,7 +652,9 @@ namespace UAV_Control
             serial_setting_gb.Text = Resources.serial_setting;
             recounter_btn.Text = Resources.reset_counter;
 
-            open_port_btn.Text = Resources.open_serial_port;
+            // The open button caption is the port's state, so it keeps showing an open port.
+            bool portOpen = serialPort != null && serialPort.IsConnected;
+            open_port_btn.Text = portOpen ? Resources.close_port : Resources.open_serial_port;
             update_port_btn.Text = Resources.update_serial_port;
             baude_rate_labl.Text = Resources.baudrate;
             serial_port_labl.Text = Resources.serial_port_number;
@@ -707,7 +709,7 @@ namespace UAV_Control
             update_port_monitor_btn.Text = Resources.update_serial_port;
             baude_rate_monitor_labl.Text = Resources.baudrate;
             serial_port_monitor_labl_2.Text = Resources.serial_port_number_controller;
-            serial_status_bar_txt.Text = Resources.close;
+            serial_status_bar_txt.Text = portOpen ? Resources.open : Resources.close;
             serial_status_bar_labl.Text = Resources.serial_port_status;
             received_data_labl.Text = Resources.receive_bytes_count;
             send_data_labl.Text = Resources.send_bytes_count;
