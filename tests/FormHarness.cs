@@ -1,5 +1,6 @@
 using System;
 using System.Globalization;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -59,6 +60,30 @@ namespace UAV_Control.Tests
         {
             Get<Button>(button).PerformClick();
             Application.DoEvents();
+        }
+
+        /// <summary>
+        /// Presses the button and closes the message box that it shows; returns the box's
+        /// caption, or null when none came up.
+        /// </summary>
+        public string ClickAndCloseMessage(string button)
+        {
+            string caption = null;
+            using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                timer.Tick += (sender, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f != Form).ToArray())
+                    {
+                        caption = box.Text;
+                        box.Close();
+                    }
+                };
+                timer.Start();
+                Click(button);
+                Pump(300);
+            }
+            return caption;
         }
 
         /// <summary>

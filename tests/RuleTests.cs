@@ -40,6 +40,16 @@ namespace UAV_Control.Tests
                 Notice(h, new byte[] { 0xAA, 0xAA, 0x06, 0x09, 0x01, 0x21, 0x00 });
                 Assert.Equal("009", h.Text("channel_txt"));
 
+                // A frame whose checksum does not match is dropped.
+                byte[] corrupted = Reply(0x06, 1, 33);
+                corrupted[5] = 32;
+                Notice(h, corrupted);
+                Assert.Equal("009", h.Text("channel_txt"));
+
+                // A stray byte before a frame is skipped.
+                Notice(h, new byte[] { 0x00 }, Reply(0x06, 1, 21));
+                Assert.Equal("021", h.Text("channel_txt"));
+
                 // The machine code frame counts only at length 12 (or 22).
                 byte[] digits = { 0, 10, 1, 2, 3, 4, 5, 6, 7, 8, 9, 0 };
                 Notice(h, Reply(0x20, digits.Take(11).ToArray()));
@@ -54,19 +64,23 @@ namespace UAV_Control.Tests
         {
             using (var h = new FormHarness())
             {
-                void Check(string box, string good, string bad)
+                void Check(string box, string good, params string[] bad)
                 {
-                    h.SetText(box, good);
-                    Assert.Equal(Color.Black, h.Get<Control>(box).ForeColor);
-                    h.SetText(box, bad);
-                    Assert.Equal(Color.Red, h.Get<Control>(box).ForeColor);
+                    foreach (string text in bad)
+                    {
+                        h.SetText(box, good);
+                        Assert.Equal(Color.Black, h.Get<Control>(box).ForeColor);
+                        h.SetText(box, text);
+                        Assert.Equal(Color.Red, h.Get<Control>(box).ForeColor);
+                    }
                 }
                 Check("channel_txt", "125", "126");
-                Check("password_1_txt", "0307", "123");
+                Check("password_1_txt", "0307", "123", "12345");
                 Check("height_txt", "255", "256");
                 Check("code_activation_txt", "1234567890", "123456789");
-                Check("rol_rate_txt_0", "65535", "65536");
-                Check("pit_stabling_txt_1", "65535", "6553a");
+                // A digit with a letter after it, and full-width digits, are red too.
+                Check("rol_rate_txt_0", "65535", "65536", "1a");
+                Check("pit_stabling_txt_1", "65535", "6553a", "\uFF11\uFF12");
 
                 // The flight id is checked in formation only.
                 h.Select("flight_mode_list", 1);

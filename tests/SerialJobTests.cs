@@ -52,6 +52,12 @@ namespace UAV_Control.Tests
                 list.Items.Clear();
                 h.Click("update_port_btn");
                 Assert.Contains(Port, list.Items.Cast<string>());
+
+                // The monitor refresh fills the monitor list, not the main one.
+                list.Items.Clear();
+                h.Call("update_port_func_monitor");
+                Assert.Contains(Port, h.Get<ComboBox>("serial_port_monitor_list").Items.Cast<string>());
+                Assert.Empty(list.Items);
             }
         }
 
@@ -117,6 +123,18 @@ namespace UAV_Control.Tests
                 h.SetText(box, "");
                 h.Click(read);
                 h.Wait(() => h.Text(box) == shown);
+            }
+        }
+
+        [Fact]
+        public void PasswordOfFiveDigitsShowsTheTipAndSendsNothing()
+        {
+            using (var h = new FormHarness())
+            {
+                h.Open(Port);
+                h.SetText("password_1_txt", "12345");
+                Assert.Equal("提醒", h.ClickAndCloseMessage("password_write_btn"));
+                Assert.Equal("0", h.Text("send_data_txt"));
             }
         }
 
@@ -192,15 +210,36 @@ namespace UAV_Control.Tests
             {
                 h.Open(Port);
                 h.ShowTab(1);
+                h.SetText("rol_stabling_txt_1", "513");
+                h.SetText("rol_stabling_txt_2", "770");
                 int mark = WritePidWithRollRate(h, "1500");
                 h.Pump(200);
                 string[] frames = PidFramesSince(mark);
                 Assert.Equal(new[] { "10", "11", "12", "13" }, frames.Select(l => l.Substring(11, 2)).OrderBy(f => f));
                 Assert.StartsWith("got  AA AF 10 12 05 DC", frames.Single(l => l.StartsWith("got  AA AF 10")));
+                // Roll stabling 1 is in bytes 12 and 13 of frame 0x12, roll stabling 2 in bytes 6
+                // and 7 of frame 0x13.
+                Assert.Equal("02 01", frames.Single(l => l.StartsWith("got  AA AF 12")).Substring(5 + 3 * 12, 5));
+                Assert.Equal("03 02", frames.Single(l => l.StartsWith("got  AA AF 13")).Substring(5 + 3 * 6, 5));
 
                 h.SetText("rol_rate_txt_0", "0");
                 h.Click("read_pid_btn");
                 h.Wait(() => h.Text("rol_rate_txt_0") == "1500");
+            }
+        }
+
+        [Fact]
+        public void PidWriteWithAWrongValueShowsTheError()
+        {
+            using (var h = new FormHarness())
+            {
+                h.Open(Port);
+                h.ShowTab(1);
+                h.SetText("pit_stabling_txt_0", "abc");
+                int mark = device.Mark();
+                Assert.Equal("提醒", h.ClickAndCloseMessage("write_pid_btn"));
+                h.Pump(200);
+                Assert.Equal(new[] { "10" }, PidFramesSince(mark).Select(l => l.Substring(11, 2)));
             }
         }
 

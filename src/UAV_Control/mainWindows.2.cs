@@ -48,13 +48,12 @@ namespace UAV_Control
                 {
                     byte header1 = 0x00;
                     byte header2 = 0x00;
-                    // This scans forward two bytes at a time looking for the 0xAA header. It stops
-                    // when fewer than two bytes are left, so header1 and header2 hold the last
-                    // pair read.
-                    while (header1 != 0xAA && (header2 != 0xAA && (PReadInd + 1) < bytesRead))
+                    // This scans forward one byte at a time for the two 0xAA header bytes, so a
+                    // stray byte before a frame is skipped. It stops at the end of the chunk, so
+                    // header1 and header2 hold the last pair read.
+                    while ((header1 != 0xAA || header2 != 0xAA) && PReadInd < bytesRead)
                     {
-                        header1 = data[PReadInd];
-                        ++PReadInd;
+                        header1 = header2;
                         header2 = data[PReadInd];
                         ++PReadInd;
                     }
@@ -91,11 +90,15 @@ namespace UAV_Control
                             PReadInd = PReadInd + intpacklength + 1;
 
                             // The received checksum is logged next to the sum computed over the
-                            // rebuilt frame without its checksum. This lets the two be compared by
-                            // eye in the console.
+                            // rebuilt frame without its checksum. A frame whose two sums differ is
+                            // dropped after the log lines, so its values never reach the form.
                             Console.WriteLine("read:" + BitConverter.ToString(validpacket).Replace("-", " ") + " " + checksum.ToString("x2") + " -s " + getSumBytes(validpacket).ToString("x2"));
                             Console.WriteLine("Length: {0}", validpacket.Length);
                             data_received_txt.AppendText("received-raw:" + BitConverter.ToString(validpacket).Replace("-", " ") + " " + checksum.ToString("x2") + Environment.NewLine);
+                            if (checksum != getSumBytes(validpacket))
+                            {
+                                continue;
+                            }
 
                             switch (funtype)
                             {

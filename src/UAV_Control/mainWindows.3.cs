@@ -56,9 +56,9 @@ namespace UAV_Control
                 System.Console.WriteLine("Send:" + BitConverter.ToString(command).Replace("-", " "));
                 send_data_txt.Text = PortSendCount.ToString();
                 data_send_txt.AppendText("Send-raw:" + BitConverter.ToString(command).Replace("-", " ") + " // send pid1 " + Environment.NewLine);
-                // The other three frames are built and sent on pool threads, so the order in which
-                // ids 0x11, 0x12 and 0x13 reach the port is not fixed by this method.
-                Task.Factory.StartNew(async () =>
+                // The other three frames are built and sent in turn on the UI thread, which owns
+                // the text boxes and the counter, and an error in any of them is shown below.
+                this.Invoke(new Action(() =>
                 {
                     byte[] command = new byte[23];
                     command[0] = 0xaa;
@@ -93,8 +93,8 @@ namespace UAV_Control
                     System.Console.WriteLine("Send:" + BitConverter.ToString(command).Replace("-", " "));
                     send_data_txt.Text = PortSendCount.ToString();
                     data_send_txt.AppendText("Send-raw:" + BitConverter.ToString(command).Replace("-", " ") + " // send pid2 " + Environment.NewLine);
-                });
-                Task.Factory.StartNew(async () =>
+                }));
+                this.Invoke(new Action(() =>
                 {
                     byte[] command = new byte[23];
                     command[0] = 0xaa;
@@ -112,8 +112,8 @@ namespace UAV_Control
                     command[9] = 0;
                     command[10] = (byte)((Convert.ToInt32(pit_stabling_txt_1.Text) >> 8) & 0xff);
                     command[11] = (byte)((Convert.ToInt32(pit_stabling_txt_1.Text)) & 0xff);
-                    command[12] = (byte)((Convert.ToInt32(rol_rate_txt_1.Text) >> 8) & 0xff);
-                    command[13] = (byte)((Convert.ToInt32(rol_rate_txt_1.Text)) & 0xff);
+                    command[12] = (byte)((Convert.ToInt32(rol_stabling_txt_1.Text) >> 8) & 0xff);
+                    command[13] = (byte)((Convert.ToInt32(rol_stabling_txt_1.Text)) & 0xff);
                     command[14] = (byte)((Convert.ToInt32(yaw_rate_txt_2.Text) >> 8) & 0xff);
                     command[15] = (byte)((Convert.ToInt32(yaw_rate_txt_2.Text)) & 0xff);
                     command[16] = 0;
@@ -129,8 +129,8 @@ namespace UAV_Control
                     System.Console.WriteLine("Send:" + BitConverter.ToString(command).Replace("-", " "));
                     send_data_txt.Text = PortSendCount.ToString();
                     data_send_txt.AppendText("Send-raw:" + BitConverter.ToString(command).Replace("-", " ") + " // send pid3" + Environment.NewLine);
-                });
-                Task.Factory.StartNew(async () =>
+                }));
+                this.Invoke(new Action(() =>
                 {
                     byte[] command = new byte[23];
                     command[0] = 0xaa;
@@ -141,8 +141,8 @@ namespace UAV_Control
                     // the checksum is taken.
                     command[4] = (byte)((Convert.ToInt32(pit_stabling_txt_2.Text) >> 8) & 0xff);
                     command[5] = (byte)((Convert.ToInt32(pit_stabling_txt_2.Text)) & 0xff);
-                    command[6] = (byte)((Convert.ToInt32(rol_rate_txt_2.Text) >> 8) & 0xff);
-                    command[7] = (byte)((Convert.ToInt32(rol_rate_txt_2.Text)) & 0xff);
+                    command[6] = (byte)((Convert.ToInt32(rol_stabling_txt_2.Text) >> 8) & 0xff);
+                    command[7] = (byte)((Convert.ToInt32(rol_stabling_txt_2.Text)) & 0xff);
                     command[8] = 0;
                     command[9] = 0;
                     command[10] = 0;
@@ -164,7 +164,7 @@ namespace UAV_Control
                     System.Console.WriteLine("Send:" + BitConverter.ToString(command).Replace("-", " "));
                     send_data_txt.Text = PortSendCount.ToString();
                     data_send_txt.AppendText("Send-raw:" + BitConverter.ToString(command).Replace("-", " ") + " // send pid4 " + Environment.NewLine);
-                });
+                }));
             }
             catch (Exception exception)
             {
@@ -391,7 +391,7 @@ namespace UAV_Control
             {
                 // Convert.ToInt32 runs only after the pattern matches. A value of -1 or lower
                 // can't pass, so the check accepts only non-negative numbers.
-                if (new Regex(@"\d{4}").IsMatch(password_1_txt.Text) && Convert.ToInt32(password_1_txt.Text) > -1)
+                if (new Regex(@"^[0-9]{4}$").IsMatch(password_1_txt.Text) && Convert.ToInt32(password_1_txt.Text) > -1)
                 {
                     byte[] command = new byte[7];
                     command[0] = 0xaa;
@@ -472,7 +472,7 @@ namespace UAV_Control
             {
                 // Only channels 0 to 125 are sent, so the value always fits in one byte. Anything
                 // else shows the channel tip instead.
-                if (new Regex(@"[\d]{1,3}?").IsMatch(channel_txt.Text) && Convert.ToInt32(channel_txt.Text) > -1 && Convert.ToInt32(channel_txt.Text) < 126)
+                if (new Regex(@"^[0-9]{1,3}$").IsMatch(channel_txt.Text) && Convert.ToInt32(channel_txt.Text) > -1 && Convert.ToInt32(channel_txt.Text) < 126)
                 {
                     byte[] command = new byte[7];
                     command[0] = 0xaa;
@@ -592,7 +592,7 @@ namespace UAV_Control
             {
                 // The height must be between 0 and 255 so that it fits the single payload byte
                 // without being cut by the 0xff mask.
-                if (new Regex(@"[\d]{1,3}?").IsMatch(height_txt.Text) && Convert.ToInt32(height_txt.Text) > -1 && Convert.ToInt32(height_txt.Text) < 256)
+                if (new Regex(@"^[0-9]{1,3}$").IsMatch(height_txt.Text) && Convert.ToInt32(height_txt.Text) > -1 && Convert.ToInt32(height_txt.Text) < 256)
                 {
                     byte[] command = new byte[7];
                     command[0] = 0xaa;
@@ -669,7 +669,7 @@ namespace UAV_Control
         {
             try
             {
-                if (new Regex(@"[\d]{1,3}?").IsMatch(flight_id_text.Text) && Convert.ToInt32(flight_id_text.Text) > -1 && Convert.ToInt32(flight_id_text.Text) < 256)
+                if (new Regex(@"^[0-9]{1,3}$").IsMatch(flight_id_text.Text) && Convert.ToInt32(flight_id_text.Text) > -1 && Convert.ToInt32(flight_id_text.Text) < 256)
                 {
                     byte[] command = new byte[7];
                     command[0] = 0xaa;
@@ -734,7 +734,7 @@ namespace UAV_Control
         /// </summary>
         private void password_1_txt_TextChanged(object sender, EventArgs e)
         {
-            if (new Regex(@"\d{4}").IsMatch(password_1_txt.Text) && Convert.ToInt32(password_1_txt.Text) > -1)
+            if (new Regex(@"^[0-9]{4}$").IsMatch(password_1_txt.Text) && Convert.ToInt32(password_1_txt.Text) > -1)
             {
                 password_1_txt.ForeColor = System.Drawing.Color.Black;
             }
@@ -750,7 +750,7 @@ namespace UAV_Control
         /// </summary>
         private void channel_txt_TextChanged(object sender, EventArgs e)
         {
-            if (new Regex(@"[\d]{1,3}?").IsMatch(channel_txt.Text) && Convert.ToInt32(channel_txt.Text) > -1 && Convert.ToInt32(channel_txt.Text) < 126)
+            if (new Regex(@"^[0-9]{1,3}$").IsMatch(channel_txt.Text) && Convert.ToInt32(channel_txt.Text) > -1 && Convert.ToInt32(channel_txt.Text) < 126)
             {
                 channel_txt.ForeColor = System.Drawing.Color.Black;
             }
@@ -781,7 +781,7 @@ namespace UAV_Control
         /// </summary>
         private void rol_rate_txt_0_TextChanged(object sender, EventArgs e)
         {
-            if (new Regex(@"[\d]{1,5}?").IsMatch(rol_rate_txt_0.Text) && Convert.ToInt32(rol_rate_txt_0.Text) > -1 && Convert.ToInt32(rol_rate_txt_0.Text) < 65536)
+            if (new Regex(@"^[0-9]{1,5}$").IsMatch(rol_rate_txt_0.Text) && Convert.ToInt32(rol_rate_txt_0.Text) > -1 && Convert.ToInt32(rol_rate_txt_0.Text) < 65536)
             {
                 rol_rate_txt_0.ForeColor = System.Drawing.Color.Black;
             }
@@ -793,7 +793,7 @@ namespace UAV_Control
 
         private void rol_rate_txt_1_TextChanged(object sender, EventArgs e)
         {
-            if (new Regex(@"[\d]{1,5}?").IsMatch(rol_rate_txt_1.Text) && Convert.ToInt32(rol_rate_txt_1.Text) > -1 && Convert.ToInt32(rol_rate_txt_1.Text) < 65536)
+            if (new Regex(@"^[0-9]{1,5}$").IsMatch(rol_rate_txt_1.Text) && Convert.ToInt32(rol_rate_txt_1.Text) > -1 && Convert.ToInt32(rol_rate_txt_1.Text) < 65536)
             {
                 rol_rate_txt_1.ForeColor = System.Drawing.Color.Black;
             }
@@ -805,7 +805,7 @@ namespace UAV_Control
 
         private void rol_rate_txt_2_TextChanged(object sender, EventArgs e)
         {
-            if (new Regex(@"[\d]{1,5}?").IsMatch(rol_rate_txt_2.Text) && Convert.ToInt32(rol_rate_txt_2.Text) > -1 && Convert.ToInt32(rol_rate_txt_2.Text) < 65536)
+            if (new Regex(@"^[0-9]{1,5}$").IsMatch(rol_rate_txt_2.Text) && Convert.ToInt32(rol_rate_txt_2.Text) > -1 && Convert.ToInt32(rol_rate_txt_2.Text) < 65536)
             {
                 rol_rate_txt_2.ForeColor = System.Drawing.Color.Black;
             }
@@ -817,7 +817,7 @@ namespace UAV_Control
 
         private void pit_rate_txt_0_TextChanged(object sender, EventArgs e)
         {
-            if (new Regex(@"[\d]{1,5}?").IsMatch(pit_rate_txt_0.Text) && Convert.ToInt32(pit_rate_txt_0.Text) > -1 && Convert.ToInt32(pit_rate_txt_0.Text) < 65536)
+            if (new Regex(@"^[0-9]{1,5}$").IsMatch(pit_rate_txt_0.Text) && Convert.ToInt32(pit_rate_txt_0.Text) > -1 && Convert.ToInt32(pit_rate_txt_0.Text) < 65536)
             {
                 pit_rate_txt_0.ForeColor = System.Drawing.Color.Black;
             }
@@ -829,7 +829,7 @@ namespace UAV_Control
 
         private void pit_rate_txt_1_TextChanged(object sender, EventArgs e)
         {
-            if (new Regex(@"[\d]{1,5}?").IsMatch(pit_rate_txt_1.Text) && Convert.ToInt32(pit_rate_txt_1.Text) > -1 && Convert.ToInt32(pit_rate_txt_1.Text) < 65536)
+            if (new Regex(@"^[0-9]{1,5}$").IsMatch(pit_rate_txt_1.Text) && Convert.ToInt32(pit_rate_txt_1.Text) > -1 && Convert.ToInt32(pit_rate_txt_1.Text) < 65536)
             {
                 pit_rate_txt_1.ForeColor = System.Drawing.Color.Black;
             }
@@ -841,7 +841,7 @@ namespace UAV_Control
 
         private void pit_rate_txt_2_TextChanged(object sender, EventArgs e)
         {
-            if (new Regex(@"[\d]{1,5}?").IsMatch(pit_rate_txt_2.Text) && Convert.ToInt32(pit_rate_txt_2.Text) > -1 && Convert.ToInt32(pit_rate_txt_2.Text) < 65536)
+            if (new Regex(@"^[0-9]{1,5}$").IsMatch(pit_rate_txt_2.Text) && Convert.ToInt32(pit_rate_txt_2.Text) > -1 && Convert.ToInt32(pit_rate_txt_2.Text) < 65536)
             {
                 pit_rate_txt_2.ForeColor = System.Drawing.Color.Black;
             }
@@ -853,7 +853,7 @@ namespace UAV_Control
 
         private void yaw_rate_txt_0_TextChanged(object sender, EventArgs e)
         {
-            if (new Regex(@"[\d]{1,5}?").IsMatch(yaw_rate_txt_0.Text) && Convert.ToInt32(yaw_rate_txt_0.Text) > -1 && Convert.ToInt32(yaw_rate_txt_0.Text) < 65536)
+            if (new Regex(@"^[0-9]{1,5}$").IsMatch(yaw_rate_txt_0.Text) && Convert.ToInt32(yaw_rate_txt_0.Text) > -1 && Convert.ToInt32(yaw_rate_txt_0.Text) < 65536)
             {
                 yaw_rate_txt_0.ForeColor = System.Drawing.Color.Black;
             }
@@ -865,7 +865,7 @@ namespace UAV_Control
 
         private void yaw_rate_txt_1_TextChanged(object sender, EventArgs e)
         {
-            if (new Regex(@"[\d]{1,5}?").IsMatch(yaw_rate_txt_1.Text) && Convert.ToInt32(yaw_rate_txt_1.Text) > -1 && Convert.ToInt32(yaw_rate_txt_1.Text) < 65536)
+            if (new Regex(@"^[0-9]{1,5}$").IsMatch(yaw_rate_txt_1.Text) && Convert.ToInt32(yaw_rate_txt_1.Text) > -1 && Convert.ToInt32(yaw_rate_txt_1.Text) < 65536)
             {
                 yaw_rate_txt_1.ForeColor = System.Drawing.Color.Black;
             }
@@ -877,7 +877,7 @@ namespace UAV_Control
 
         private void yaw_rate_txt_2_TextChanged(object sender, EventArgs e)
         {
-            if (new Regex(@"[\d]{1,5}?").IsMatch(yaw_rate_txt_2.Text) && Convert.ToInt32(yaw_rate_txt_2.Text) > -1 && Convert.ToInt32(yaw_rate_txt_2.Text) < 65536)
+            if (new Regex(@"^[0-9]{1,5}$").IsMatch(yaw_rate_txt_2.Text) && Convert.ToInt32(yaw_rate_txt_2.Text) > -1 && Convert.ToInt32(yaw_rate_txt_2.Text) < 65536)
             {
                 yaw_rate_txt_2.ForeColor = System.Drawing.Color.Black;
             }
@@ -889,7 +889,7 @@ namespace UAV_Control
 
         private void rol_stabling_txt_0_TextChanged(object sender, EventArgs e)
         {
-            if (new Regex(@"[\d]{1,5}?").IsMatch(rol_stabling_txt_0.Text) && Convert.ToInt32(rol_stabling_txt_0.Text) > -1 && Convert.ToInt32(rol_stabling_txt_0.Text) < 65536)
+            if (new Regex(@"^[0-9]{1,5}$").IsMatch(rol_stabling_txt_0.Text) && Convert.ToInt32(rol_stabling_txt_0.Text) > -1 && Convert.ToInt32(rol_stabling_txt_0.Text) < 65536)
             {
                 rol_stabling_txt_0.ForeColor = System.Drawing.Color.Black;
             }
@@ -901,7 +901,7 @@ namespace UAV_Control
 
         private void rol_stabling_txt_1_TextChanged(object sender, EventArgs e)
         {
-            if (new Regex(@"[\d]{1,5}?").IsMatch(rol_stabling_txt_1.Text) && Convert.ToInt32(rol_stabling_txt_1.Text) > -1 && Convert.ToInt32(rol_stabling_txt_1.Text) < 65536)
+            if (new Regex(@"^[0-9]{1,5}$").IsMatch(rol_stabling_txt_1.Text) && Convert.ToInt32(rol_stabling_txt_1.Text) > -1 && Convert.ToInt32(rol_stabling_txt_1.Text) < 65536)
             {
                 rol_stabling_txt_1.ForeColor = System.Drawing.Color.Black;
             }
@@ -913,7 +913,7 @@ namespace UAV_Control
 
         private void rol_stabling_txt_2_TextChanged(object sender, EventArgs e)
         {
-            if (new Regex(@"[\d]{1,5}?").IsMatch(rol_stabling_txt_2.Text) && Convert.ToInt32(rol_stabling_txt_2.Text) > -1 && Convert.ToInt32(rol_stabling_txt_2.Text) < 65536)
+            if (new Regex(@"^[0-9]{1,5}$").IsMatch(rol_stabling_txt_2.Text) && Convert.ToInt32(rol_stabling_txt_2.Text) > -1 && Convert.ToInt32(rol_stabling_txt_2.Text) < 65536)
             {
                 rol_stabling_txt_2.ForeColor = System.Drawing.Color.Black;
             }
@@ -925,7 +925,7 @@ namespace UAV_Control
 
         private void pit_stabling_txt_0_TextChanged(object sender, EventArgs e)
         {
-            if (new Regex(@"[\d]{1,5}?").IsMatch(pit_stabling_txt_0.Text) && Convert.ToInt32(pit_stabling_txt_0.Text) > -1 && Convert.ToInt32(pit_stabling_txt_0.Text) < 65536)
+            if (new Regex(@"^[0-9]{1,5}$").IsMatch(pit_stabling_txt_0.Text) && Convert.ToInt32(pit_stabling_txt_0.Text) > -1 && Convert.ToInt32(pit_stabling_txt_0.Text) < 65536)
             {
                 pit_stabling_txt_0.ForeColor = System.Drawing.Color.Black;
             }

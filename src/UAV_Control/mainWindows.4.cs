@@ -26,7 +26,7 @@ namespace UAV_Control
             // digits. Thanks to && short-circuiting, empty or non-numeric text turns the box red
             // without throwing. Five digits allow up to 99999, so the range test is what limits
             // the value to 0..65535. For example, "65535" stays black and "65536" turns red.
-            if (new Regex("^[\\d]{1,5}$").IsMatch(pit_stabling_txt_1.Text) && Convert.ToInt32(pit_stabling_txt_1.Text) > -1 && Convert.ToInt32(pit_stabling_txt_1.Text) < 65536)
+            if (new Regex("^[0-9]{1,5}$").IsMatch(pit_stabling_txt_1.Text) && Convert.ToInt32(pit_stabling_txt_1.Text) > -1 && Convert.ToInt32(pit_stabling_txt_1.Text) < 65536)
             {
                 pit_stabling_txt_1.ForeColor = System.Drawing.Color.Black;
             }
@@ -38,7 +38,7 @@ namespace UAV_Control
 
         private void pit_stabling_txt_2_TextChanged(object sender, EventArgs e)
         {
-            if (new Regex("^[\\d]{1,5}$").IsMatch(pit_stabling_txt_2.Text) && Convert.ToInt32(pit_stabling_txt_2.Text) > -1 && Convert.ToInt32(pit_stabling_txt_2.Text) < 65536)
+            if (new Regex("^[0-9]{1,5}$").IsMatch(pit_stabling_txt_2.Text) && Convert.ToInt32(pit_stabling_txt_2.Text) > -1 && Convert.ToInt32(pit_stabling_txt_2.Text) < 65536)
             {
                 pit_stabling_txt_2.ForeColor = System.Drawing.Color.Black;
             }
@@ -50,7 +50,7 @@ namespace UAV_Control
 
         private void yaw_stabling_txt_0_TextChanged(object sender, EventArgs e)
         {
-            if (new Regex("^[\\d]{1,5}$").IsMatch(yaw_stabling_txt_0.Text) && Convert.ToInt32(yaw_stabling_txt_0.Text) > -1 && Convert.ToInt32(yaw_stabling_txt_0.Text) < 65536)
+            if (new Regex("^[0-9]{1,5}$").IsMatch(yaw_stabling_txt_0.Text) && Convert.ToInt32(yaw_stabling_txt_0.Text) > -1 && Convert.ToInt32(yaw_stabling_txt_0.Text) < 65536)
             {
                 yaw_stabling_txt_0.ForeColor = System.Drawing.Color.Black;
             }
@@ -62,7 +62,7 @@ namespace UAV_Control
 
         private void yaw_stabling_txt_1_TextChanged(object sender, EventArgs e)
         {
-            if (new Regex("^[\\d]{1,5}$").IsMatch(yaw_stabling_txt_1.Text) && Convert.ToInt32(yaw_stabling_txt_1.Text) > -1 && Convert.ToInt32(yaw_stabling_txt_1.Text) < 65536)
+            if (new Regex("^[0-9]{1,5}$").IsMatch(yaw_stabling_txt_1.Text) && Convert.ToInt32(yaw_stabling_txt_1.Text) > -1 && Convert.ToInt32(yaw_stabling_txt_1.Text) < 65536)
             {
                 yaw_stabling_txt_1.ForeColor = System.Drawing.Color.Black;
             }
@@ -74,7 +74,7 @@ namespace UAV_Control
 
         private void yaw_stabling_txt_2_TextChanged(object sender, EventArgs e)
         {
-            if (new Regex("^[\\d]{1,5}$").IsMatch(yaw_stabling_txt_2.Text) && Convert.ToInt32(yaw_stabling_txt_2.Text) > -1 && Convert.ToInt32(yaw_stabling_txt_2.Text) < 65536)
+            if (new Regex("^[0-9]{1,5}$").IsMatch(yaw_stabling_txt_2.Text) && Convert.ToInt32(yaw_stabling_txt_2.Text) > -1 && Convert.ToInt32(yaw_stabling_txt_2.Text) < 65536)
             {
                 yaw_stabling_txt_2.ForeColor = System.Drawing.Color.Black;
             }
@@ -86,7 +86,7 @@ namespace UAV_Control
 
         private void hig_rate_txt_0_TextChanged(object sender, EventArgs e)
         {
-            if (new Regex("^[\\d]{1,5}$").IsMatch(hig_rate_txt_0.Text) && Convert.ToInt32(hig_rate_txt_0.Text) > -1 && Convert.ToInt32(hig_rate_txt_0.Text) < 65536)
+            if (new Regex("^[0-9]{1,5}$").IsMatch(hig_rate_txt_0.Text) && Convert.ToInt32(hig_rate_txt_0.Text) > -1 && Convert.ToInt32(hig_rate_txt_0.Text) < 65536)
             {
                 hig_rate_txt_0.ForeColor = System.Drawing.Color.Black;
             }
@@ -98,7 +98,7 @@ namespace UAV_Control
 
         private void hig_rate_txt_1_TextChanged(object sender, EventArgs e)
         {
-            if (new Regex("^[\\d]{1,5}$").IsMatch(hig_rate_txt_1.Text) && Convert.ToInt32(hig_rate_txt_1.Text) > -1 && Convert.ToInt32(hig_rate_txt_1.Text) < 65536)
+            if (new Regex("^[0-9]{1,5}$").IsMatch(hig_rate_txt_1.Text) && Convert.ToInt32(hig_rate_txt_1.Text) > -1 && Convert.ToInt32(hig_rate_txt_1.Text) < 65536)
             {
                 hig_rate_txt_1.ForeColor = System.Drawing.Color.Black;
             }
@@ -110,7 +110,7 @@ namespace UAV_Control
 
         private void hig_rate_txt_2_TextChanged(object sender, EventArgs e)
         {
-            if (new Regex("^[\\d]{1,5}$").IsMatch(hig_rate_txt_2.Text) && Convert.ToInt32(hig_rate_txt_2.Text) > -1 && Convert.ToInt32(hig_rate_txt_2.Text) < 65536)
+            if (new Regex("^[0-9]{1,5}$").IsMatch(hig_rate_txt_2.Text) && Convert.ToInt32(hig_rate_txt_2.Text) > -1 && Convert.ToInt32(hig_rate_txt_2.Text) < 65536)
             {
                 hig_rate_txt_2.ForeColor = System.Drawing.Color.Black;
             }
@@ -122,7 +122,7 @@ namespace UAV_Control
 
         private void hig_keeping_txt_0_TextChanged(object sender, EventArgs e)
         {
-            if (new Regex("^[\\d]{1,5}$").IsMatch(hig_keeping_txt_0.Text) && Convert.ToInt32(hig_keeping_txt_0.Text) > -1 && Convert.ToInt32(hig_keeping_txt_0.Text) < 65536)
+            if (new Regex("^[0-9]{1,5}$").IsMatch(hig_keeping_txt_0.Text) && Convert.ToInt32(hig_keeping_txt_0.Text) > -1 && Convert.ToInt32(hig_keeping_txt_0.Text) < 65536)
             {
                 hig_keeping_txt_0.ForeColor = System.Drawing.Color.Black;
             }
@@ -134,7 +134,7 @@ namespace UAV_Control
 
         private void hig_keeping_txt_1_TextChanged(object sender, EventArgs e)
         {
-            if (new Regex("^[\\d]{1,5}$").IsMatch(hig_keeping_txt_1.Text) && Convert.ToInt32(hig_keeping_txt_1.Text) > -1 && Convert.ToInt32(hig_keeping_txt_1.Text) < 65536)
+            if (new Regex("^[0-9]{1,5}$").IsMatch(hig_keeping_txt_1.Text) && Convert.ToInt32(hig_keeping_txt_1.Text) > -1 && Convert.ToInt32(hig_keeping_txt_1.Text) < 65536)
             {
                 hig_keeping_txt_1.ForeColor = System.Drawing.Color.Black;
             }
@@ -146,7 +146,7 @@ namespace UAV_Control
 
         private void hig_keeping_txt_2_TextChanged(object sender, EventArgs e)
         {
-            if (new Regex("^[\\d]{1,5}$").IsMatch(hig_keeping_txt_2.Text) && Convert.ToInt32(hig_keeping_txt_2.Text) > -1 && Convert.ToInt32(hig_keeping_txt_2.Text) < 65536)
+            if (new Regex("^[0-9]{1,5}$").IsMatch(hig_keeping_txt_2.Text) && Convert.ToInt32(hig_keeping_txt_2.Text) > -1 && Convert.ToInt32(hig_keeping_txt_2.Text) < 65536)
             {
                 hig_keeping_txt_2.ForeColor = System.Drawing.Color.Black;
             }
@@ -158,7 +158,7 @@ namespace UAV_Control
 
         private void loc_rate_txt_0_TextChanged(object sender, EventArgs e)
         {
-            if (new Regex("^[\\d]{1,5}$").IsMatch(loc_rate_txt_0.Text) && Convert.ToInt32(loc_rate_txt_0.Text) > -1 && Convert.ToInt32(loc_rate_txt_0.Text) < 65536)
+            if (new Regex("^[0-9]{1,5}$").IsMatch(loc_rate_txt_0.Text) && Convert.ToInt32(loc_rate_txt_0.Text) > -1 && Convert.ToInt32(loc_rate_txt_0.Text) < 65536)
             {
                 loc_rate_txt_0.ForeColor = System.Drawing.Color.Black;
             }
@@ -170,7 +170,7 @@ namespace UAV_Control
 
         private void loc_rate_txt_1_TextChanged(object sender, EventArgs e)
         {
-            if (new Regex("^[\\d]{1,5}$").IsMatch(loc_rate_txt_1.Text) && Convert.ToInt32(loc_rate_txt_1.Text) > -1 && Convert.ToInt32(loc_rate_txt_1.Text) < 65536)
+            if (new Regex("^[0-9]{1,5}$").IsMatch(loc_rate_txt_1.Text) && Convert.ToInt32(loc_rate_txt_1.Text) > -1 && Convert.ToInt32(loc_rate_txt_1.Text) < 65536)
             {
                 loc_rate_txt_1.ForeColor = System.Drawing.Color.Black;
             }
@@ -182,7 +182,7 @@ namespace UAV_Control
 
         private void loc_rate_txt_2_TextChanged(object sender, EventArgs e)
         {
-            if (new Regex("^[\\d]{1,5}$").IsMatch(loc_rate_txt_2.Text) && Convert.ToInt32(loc_rate_txt_2.Text) > -1 && Convert.ToInt32(loc_rate_txt_2.Text) < 65536)
+            if (new Regex("^[0-9]{1,5}$").IsMatch(loc_rate_txt_2.Text) && Convert.ToInt32(loc_rate_txt_2.Text) > -1 && Convert.ToInt32(loc_rate_txt_2.Text) < 65536)
             {
                 loc_rate_txt_2.ForeColor = System.Drawing.Color.Black;
             }
@@ -194,7 +194,7 @@ namespace UAV_Control
 
         private void loc_keeping_txt_0_TextChanged(object sender, EventArgs e)
         {
-            if (new Regex("^[\\d]{1,5}$").IsMatch(loc_keeping_txt_0.Text) && Convert.ToInt32(loc_keeping_txt_0.Text) > -1 && Convert.ToInt32(loc_keeping_txt_0.Text) < 65536)
+            if (new Regex("^[0-9]{1,5}$").IsMatch(loc_keeping_txt_0.Text) && Convert.ToInt32(loc_keeping_txt_0.Text) > -1 && Convert.ToInt32(loc_keeping_txt_0.Text) < 65536)
             {
                 loc_keeping_txt_0.ForeColor = System.Drawing.Color.Black;
             }
@@ -206,7 +206,7 @@ namespace UAV_Control
 
         private void loc_keeping_txt_1_TextChanged(object sender, EventArgs e)
         {
-            if (new Regex("^[\\d]{1,5}$").IsMatch(loc_keeping_txt_1.Text) && Convert.ToInt32(loc_keeping_txt_1.Text) > -1 && Convert.ToInt32(loc_keeping_txt_1.Text) < 65536)
+            if (new Regex("^[0-9]{1,5}$").IsMatch(loc_keeping_txt_1.Text) && Convert.ToInt32(loc_keeping_txt_1.Text) > -1 && Convert.ToInt32(loc_keeping_txt_1.Text) < 65536)
             {
                 loc_keeping_txt_1.ForeColor = System.Drawing.Color.Black;
             }
@@ -218,7 +218,7 @@ namespace UAV_Control
 
         private void loc_keeping_txt_2_TextChanged(object sender, EventArgs e)
         {
-            if (new Regex("^[\\d]{1,5}$").IsMatch(loc_keeping_txt_2.Text) && Convert.ToInt32(loc_keeping_txt_2.Text) > -1 && Convert.ToInt32(loc_keeping_txt_2.Text) < 65536)
+            if (new Regex("^[0-9]{1,5}$").IsMatch(loc_keeping_txt_2.Text) && Convert.ToInt32(loc_keeping_txt_2.Text) > -1 && Convert.ToInt32(loc_keeping_txt_2.Text) < 65536)
             {
                 loc_keeping_txt_2.ForeColor = System.Drawing.Color.Black;
             }
@@ -230,7 +230,7 @@ namespace UAV_Control
 
         private void self_def_0_txt_0_TextChanged(object sender, EventArgs e)
         {
-            if (new Regex("^[\\d]{1,5}$").IsMatch(self_def_0_txt_0.Text) && Convert.ToInt32(self_def_0_txt_0.Text) > -1 && Convert.ToInt32(self_def_0_txt_0.Text) < 65536)
+            if (new Regex("^[0-9]{1,5}$").IsMatch(self_def_0_txt_0.Text) && Convert.ToInt32(self_def_0_txt_0.Text) > -1 && Convert.ToInt32(self_def_0_txt_0.Text) < 65536)
             {
                 self_def_0_txt_0.ForeColor = System.Drawing.Color.Black;
             }
@@ -242,7 +242,7 @@ namespace UAV_Control
 
         private void self_def_0_txt_1_TextChanged(object sender, EventArgs e)
         {
-            if (new Regex("^[\\d]{1,5}$").IsMatch(self_def_0_txt_1.Text) && Convert.ToInt32(self_def_0_txt_1.Text) > -1 && Convert.ToInt32(self_def_0_txt_1.Text) < 65536)
+            if (new Regex("^[0-9]{1,5}$").IsMatch(self_def_0_txt_1.Text) && Convert.ToInt32(self_def_0_txt_1.Text) > -1 && Convert.ToInt32(self_def_0_txt_1.Text) < 65536)
             {
                 self_def_0_txt_1.ForeColor = System.Drawing.Color.Black;
             }
@@ -254,7 +254,7 @@ namespace UAV_Control
 
         private void self_def_0_txt_2_TextChanged(object sender, EventArgs e)
         {
-            if (new Regex("^[\\d]{1,5}$").IsMatch(self_def_0_txt_2.Text) && Convert.ToInt32(self_def_0_txt_2.Text) > -1 && Convert.ToInt32(self_def_0_txt_2.Text) < 65536)
+            if (new Regex("^[0-9]{1,5}$").IsMatch(self_def_0_txt_2.Text) && Convert.ToInt32(self_def_0_txt_2.Text) > -1 && Convert.ToInt32(self_def_0_txt_2.Text) < 65536)
             {
                 self_def_0_txt_2.ForeColor = System.Drawing.Color.Black;
             }
@@ -266,7 +266,7 @@ namespace UAV_Control
 
         private void self_def_1_txt_0_TextChanged(object sender, EventArgs e)
         {
-            if (new Regex("^[\\d]{1,5}$").IsMatch(self_def_1_txt_0.Text) && Convert.ToInt32(self_def_1_txt_0.Text) > -1 && Convert.ToInt32(self_def_1_txt_0.Text) < 65536)
+            if (new Regex("^[0-9]{1,5}$").IsMatch(self_def_1_txt_0.Text) && Convert.ToInt32(self_def_1_txt_0.Text) > -1 && Convert.ToInt32(self_def_1_txt_0.Text) < 65536)
             {
                 self_def_1_txt_0.ForeColor = System.Drawing.Color.Black;
             }
@@ -278,7 +278,7 @@ namespace UAV_Control
 
         private void self_def_1_txt_1_TextChanged(object sender, EventArgs e)
         {
-            if (new Regex("^[\\d]{1,5}$").IsMatch(self_def_1_txt_1.Text) && Convert.ToInt32(self_def_1_txt_1.Text) > -1 && Convert.ToInt32(self_def_1_txt_1.Text) < 65536)
+            if (new Regex("^[0-9]{1,5}$").IsMatch(self_def_1_txt_1.Text) && Convert.ToInt32(self_def_1_txt_1.Text) > -1 && Convert.ToInt32(self_def_1_txt_1.Text) < 65536)
             {
                 self_def_1_txt_1.ForeColor = System.Drawing.Color.Black;
             }
@@ -290,7 +290,7 @@ namespace UAV_Control
 
         private void self_def_1_txt_2_TextChanged(object sender, EventArgs e)
         {
-            if (new Regex("^[\\d]{1,5}$").IsMatch(self_def_1_txt_2.Text) && Convert.ToInt32(self_def_1_txt_2.Text) > -1 && Convert.ToInt32(self_def_1_txt_2.Text) < 65536)
+            if (new Regex("^[0-9]{1,5}$").IsMatch(self_def_1_txt_2.Text) && Convert.ToInt32(self_def_1_txt_2.Text) > -1 && Convert.ToInt32(self_def_1_txt_2.Text) < 65536)
             {
                 self_def_1_txt_2.ForeColor = System.Drawing.Color.Black;
             }
@@ -302,7 +302,7 @@ namespace UAV_Control
 
         private void self_def_2_txt_0_TextChanged(object sender, EventArgs e)
         {
-            if (new Regex("^[\\d]{1,5}$").IsMatch(self_def_2_txt_0.Text) && Convert.ToInt32(self_def_2_txt_0.Text) > -1 && Convert.ToInt32(self_def_2_txt_0.Text) < 65536)
+            if (new Regex("^[0-9]{1,5}$").IsMatch(self_def_2_txt_0.Text) && Convert.ToInt32(self_def_2_txt_0.Text) > -1 && Convert.ToInt32(self_def_2_txt_0.Text) < 65536)
             {
                 self_def_2_txt_0.ForeColor = System.Drawing.Color.Black;
             }
@@ -314,7 +314,7 @@ namespace UAV_Control
 
         private void self_def_2_txt_1_TextChanged(object sender, EventArgs e)
         {
-            if (new Regex("^[\\d]{1,5}$").IsMatch(self_def_2_txt_1.Text) && Convert.ToInt32(self_def_2_txt_1.Text) > -1 && Convert.ToInt32(self_def_2_txt_1.Text) < 65536)
+            if (new Regex("^[0-9]{1,5}$").IsMatch(self_def_2_txt_1.Text) && Convert.ToInt32(self_def_2_txt_1.Text) > -1 && Convert.ToInt32(self_def_2_txt_1.Text) < 65536)
             {
                 self_def_2_txt_1.ForeColor = System.Drawing.Color.Black;
             }
@@ -326,7 +326,7 @@ namespace UAV_Control
 
         private void self_def_2_txt_2_TextChanged(object sender, EventArgs e)
         {
-            if (new Regex("^[\\d]{1,5}$").IsMatch(self_def_2_txt_2.Text) && Convert.ToInt32(self_def_2_txt_2.Text) > -1 && Convert.ToInt32(self_def_2_txt_2.Text) < 65536)
+            if (new Regex("^[0-9]{1,5}$").IsMatch(self_def_2_txt_2.Text) && Convert.ToInt32(self_def_2_txt_2.Text) > -1 && Convert.ToInt32(self_def_2_txt_2.Text) < 65536)
             {
                 self_def_2_txt_2.ForeColor = System.Drawing.Color.Black;
             }
@@ -338,7 +338,7 @@ namespace UAV_Control
 
         private void self_def_3_txt_0_TextChanged(object sender, EventArgs e)
         {
-            if (new Regex("^[\\d]{1,5}$").IsMatch(self_def_3_txt_0.Text) && Convert.ToInt32(self_def_3_txt_0.Text) > -1 && Convert.ToInt32(self_def_3_txt_0.Text) < 65536)
+            if (new Regex("^[0-9]{1,5}$").IsMatch(self_def_3_txt_0.Text) && Convert.ToInt32(self_def_3_txt_0.Text) > -1 && Convert.ToInt32(self_def_3_txt_0.Text) < 65536)
             {
                 self_def_3_txt_0.ForeColor = System.Drawing.Color.Black;
             }
@@ -350,7 +350,7 @@ namespace UAV_Control
 
         private void self_def_3_txt_1_TextChanged(object sender, EventArgs e)
         {
-            if (new Regex("^[\\d]{1,5}$").IsMatch(self_def_3_txt_1.Text) && Convert.ToInt32(self_def_3_txt_1.Text) > -1 && Convert.ToInt32(self_def_3_txt_1.Text) < 65536)
+            if (new Regex("^[0-9]{1,5}$").IsMatch(self_def_3_txt_1.Text) && Convert.ToInt32(self_def_3_txt_1.Text) > -1 && Convert.ToInt32(self_def_3_txt_1.Text) < 65536)
             {
                 self_def_3_txt_1.ForeColor = System.Drawing.Color.Black;
             }
@@ -362,7 +362,7 @@ namespace UAV_Control
 
         private void self_def_3_txt_2_TextChanged(object sender, EventArgs e)
         {
-            if (new Regex("^[\\d]{1,5}$").IsMatch(self_def_3_txt_2.Text) && Convert.ToInt32(self_def_3_txt_2.Text) > -1 && Convert.ToInt32(self_def_3_txt_2.Text) < 65536)
+            if (new Regex("^[0-9]{1,5}$").IsMatch(self_def_3_txt_2.Text) && Convert.ToInt32(self_def_3_txt_2.Text) > -1 && Convert.ToInt32(self_def_3_txt_2.Text) < 65536)
             {
                 self_def_3_txt_2.ForeColor = System.Drawing.Color.Black;
             }
@@ -374,7 +374,7 @@ namespace UAV_Control
 
         private void self_def_4_txt_0_TextChanged(object sender, EventArgs e)
         {
-            if (new Regex("^[\\d]{1,5}$").IsMatch(self_def_4_txt_0.Text) && Convert.ToInt32(self_def_4_txt_0.Text) > -1 && Convert.ToInt32(self_def_4_txt_0.Text) < 65536)
+            if (new Regex("^[0-9]{1,5}$").IsMatch(self_def_4_txt_0.Text) && Convert.ToInt32(self_def_4_txt_0.Text) > -1 && Convert.ToInt32(self_def_4_txt_0.Text) < 65536)
             {
                 self_def_4_txt_0.ForeColor = System.Drawing.Color.Black;
             }
@@ -386,7 +386,7 @@ namespace UAV_Control
 
         private void self_def_4_txt_1_TextChanged(object sender, EventArgs e)
         {
-            if (new Regex("^[\\d]{1,5}$").IsMatch(self_def_4_txt_1.Text) && Convert.ToInt32(self_def_4_txt_1.Text) > -1 && Convert.ToInt32(self_def_4_txt_1.Text) < 65536)
+            if (new Regex("^[0-9]{1,5}$").IsMatch(self_def_4_txt_1.Text) && Convert.ToInt32(self_def_4_txt_1.Text) > -1 && Convert.ToInt32(self_def_4_txt_1.Text) < 65536)
             {
                 self_def_4_txt_1.ForeColor = System.Drawing.Color.Black;
             }
@@ -398,7 +398,7 @@ namespace UAV_Control
 
         private void self_def_4_txt_2_TextChanged(object sender, EventArgs e)
         {
-            if (new Regex("^[\\d]{1,5}$").IsMatch(self_def_4_txt_2.Text) && Convert.ToInt32(self_def_4_txt_2.Text) > -1 && Convert.ToInt32(self_def_4_txt_2.Text) < 65536)
+            if (new Regex("^[0-9]{1,5}$").IsMatch(self_def_4_txt_2.Text) && Convert.ToInt32(self_def_4_txt_2.Text) > -1 && Convert.ToInt32(self_def_4_txt_2.Text) < 65536)
             {
                 self_def_4_txt_2.ForeColor = System.Drawing.Color.Black;
             }
@@ -410,7 +410,7 @@ namespace UAV_Control
 
         private void self_def_5_txt_0_TextChanged(object sender, EventArgs e)
         {
-            if (new Regex("^[\\d]{1,5}$").IsMatch(self_def_5_txt_0.Text) && Convert.ToInt32(self_def_5_txt_0.Text) > -1 && Convert.ToInt32(self_def_5_txt_0.Text) < 65536)
+            if (new Regex("^[0-9]{1,5}$").IsMatch(self_def_5_txt_0.Text) && Convert.ToInt32(self_def_5_txt_0.Text) > -1 && Convert.ToInt32(self_def_5_txt_0.Text) < 65536)
             {
                 self_def_5_txt_0.ForeColor = System.Drawing.Color.Black;
             }
@@ -422,7 +422,7 @@ namespace UAV_Control
 
         private void self_def_5_txt_1_TextChanged(object sender, EventArgs e)
         {
-            if (new Regex("^[\\d]{1,5}$").IsMatch(self_def_5_txt_1.Text) && Convert.ToInt32(self_def_5_txt_1.Text) > -1 && Convert.ToInt32(self_def_5_txt_1.Text) < 65536)
+            if (new Regex("^[0-9]{1,5}$").IsMatch(self_def_5_txt_1.Text) && Convert.ToInt32(self_def_5_txt_1.Text) > -1 && Convert.ToInt32(self_def_5_txt_1.Text) < 65536)
             {
                 self_def_5_txt_1.ForeColor = System.Drawing.Color.Black;
             }
@@ -434,7 +434,7 @@ namespace UAV_Control
 
         private void self_def_5_txt_2_TextChanged(object sender, EventArgs e)
         {
-            if (new Regex("^[\\d]{1,5}$").IsMatch(self_def_5_txt_2.Text) && Convert.ToInt32(self_def_5_txt_2.Text) > -1 && Convert.ToInt32(self_def_5_txt_2.Text) < 65536)
+            if (new Regex("^[0-9]{1,5}$").IsMatch(self_def_5_txt_2.Text) && Convert.ToInt32(self_def_5_txt_2.Text) > -1 && Convert.ToInt32(self_def_5_txt_2.Text) < 65536)
             {
                 self_def_5_txt_2.ForeColor = System.Drawing.Color.Black;
             }
@@ -446,7 +446,7 @@ namespace UAV_Control
 
         private void self_def_6_txt_0_TextChanged(object sender, EventArgs e)
         {
-            if (new Regex("^[\\d]{1,5}$").IsMatch(self_def_6_txt_0.Text) && Convert.ToInt32(self_def_6_txt_0.Text) > -1 && Convert.ToInt32(self_def_6_txt_0.Text) < 65536)
+            if (new Regex("^[0-9]{1,5}$").IsMatch(self_def_6_txt_0.Text) && Convert.ToInt32(self_def_6_txt_0.Text) > -1 && Convert.ToInt32(self_def_6_txt_0.Text) < 65536)
             {
                 self_def_6_txt_0.ForeColor = System.Drawing.Color.Black;
             }
@@ -458,7 +458,7 @@ namespace UAV_Control
 
         private void self_def_6_txt_1_TextChanged(object sender, EventArgs e)
         {
-            if (new Regex("^[\\d]{1,5}$").IsMatch(self_def_6_txt_1.Text) && Convert.ToInt32(self_def_6_txt_1.Text) > -1 && Convert.ToInt32(self_def_6_txt_1.Text) < 65536)
+            if (new Regex("^[0-9]{1,5}$").IsMatch(self_def_6_txt_1.Text) && Convert.ToInt32(self_def_6_txt_1.Text) > -1 && Convert.ToInt32(self_def_6_txt_1.Text) < 65536)
             {
                 self_def_6_txt_1.ForeColor = System.Drawing.Color.Black;
             }
@@ -470,7 +470,7 @@ namespace UAV_Control
 
         private void self_def_6_txt_2_TextChanged(object sender, EventArgs e)
         {
-            if (new Regex("^[\\d]{1,5}$").IsMatch(self_def_6_txt_2.Text) && Convert.ToInt32(self_def_6_txt_2.Text) > -1 && Convert.ToInt32(self_def_6_txt_2.Text) < 65536)
+            if (new Regex("^[0-9]{1,5}$").IsMatch(self_def_6_txt_2.Text) && Convert.ToInt32(self_def_6_txt_2.Text) > -1 && Convert.ToInt32(self_def_6_txt_2.Text) < 65536)
             {
                 self_def_6_txt_2.ForeColor = System.Drawing.Color.Black;
             }
@@ -482,7 +482,7 @@ namespace UAV_Control
 
         private void self_def_7_txt_0_TextChanged(object sender, EventArgs e)
         {
-            if (new Regex("^[\\d]{1,5}$").IsMatch(self_def_7_txt_0.Text) && Convert.ToInt32(self_def_7_txt_0.Text) > -1 && Convert.ToInt32(self_def_7_txt_0.Text) < 65536)
+            if (new Regex("^[0-9]{1,5}$").IsMatch(self_def_7_txt_0.Text) && Convert.ToInt32(self_def_7_txt_0.Text) > -1 && Convert.ToInt32(self_def_7_txt_0.Text) < 65536)
             {
                 self_def_7_txt_0.ForeColor = System.Drawing.Color.Black;
             }
@@ -494,7 +494,7 @@ namespace UAV_Control
 
         private void self_def_7_txt_1_TextChanged(object sender, EventArgs e)
         {
-            if (new Regex("^[\\d]{1,5}$").IsMatch(self_def_7_txt_1.Text) && Convert.ToInt32(self_def_7_txt_1.Text) > -1 && Convert.ToInt32(self_def_7_txt_1.Text) < 65536)
+            if (new Regex("^[0-9]{1,5}$").IsMatch(self_def_7_txt_1.Text) && Convert.ToInt32(self_def_7_txt_1.Text) > -1 && Convert.ToInt32(self_def_7_txt_1.Text) < 65536)
             {
                 self_def_7_txt_1.ForeColor = System.Drawing.Color.Black;
             }
@@ -506,7 +506,7 @@ namespace UAV_Control
 
         private void self_def_7_txt_2_TextChanged(object sender, EventArgs e)
         {
-            if (new Regex("^[\\d]{1,5}$").IsMatch(self_def_7_txt_2.Text) && Convert.ToInt32(self_def_7_txt_2.Text) > -1 && Convert.ToInt32(self_def_7_txt_2.Text) < 65536)
+            if (new Regex("^[0-9]{1,5}$").IsMatch(self_def_7_txt_2.Text) && Convert.ToInt32(self_def_7_txt_2.Text) > -1 && Convert.ToInt32(self_def_7_txt_2.Text) < 65536)
             {
                 self_def_7_txt_2.ForeColor = System.Drawing.Color.Black;
             }
@@ -520,7 +520,7 @@ namespace UAV_Control
         {
             // The height rule mirrors the 16-bit fields but allows only 1 to 3 digits within
             // 0..255. For example, "255" is black, while "256" and "999" are red.
-            if (new Regex("^[\\d]{1,3}$").IsMatch(height_txt.Text) && Convert.ToInt32(height_txt.Text) > -1 && Convert.ToInt32(height_txt.Text) < 256)
+            if (new Regex("^[0-9]{1,3}$").IsMatch(height_txt.Text) && Convert.ToInt32(height_txt.Text) > -1 && Convert.ToInt32(height_txt.Text) < 256)
             {
                 height_txt.ForeColor = System.Drawing.Color.Black;
             }
@@ -558,7 +558,7 @@ namespace UAV_Control
             string text = flight_mode_list.SelectedItem.ToString();
             // In formation, the ID must be 1 to 3 digits with a value of 1..255, so "0" and "000"
             // are red. In solo mode the box is always shown black whatever it holds.
-            if ((text == Properties.Resources.In_formation && new Regex("^[\\d]{1,3}$").IsMatch(flight_id_text.Text) && Convert.ToInt32(flight_id_text.Text) > 0 && Convert.ToInt32(flight_id_text.Text) < 256) || text == Properties.Resources.solo_flight)
+            if ((text == Properties.Resources.In_formation && new Regex("^[0-9]{1,3}$").IsMatch(flight_id_text.Text) && Convert.ToInt32(flight_id_text.Text) > 0 && Convert.ToInt32(flight_id_text.Text) < 256) || text == Properties.Resources.solo_flight)
             {
                 flight_id_text.ForeColor = System.Drawing.Color.Black;
             }

@@ -439,11 +439,12 @@ namespace UAV_Control
             try
             {
                 // 使用 WMI 查询串口设备
-                System.Management.ManagementObjectSearcher searcher =
-                    new System.Management.ManagementObjectSearcher(@"root\WMI", "SELECT * FROM MSSerial_PortName");
+                using (System.Management.ManagementObjectSearcher searcher =
+                    new System.Management.ManagementObjectSearcher(@"root\WMI", "SELECT * FROM MSSerial_PortName"))
+                using (System.Management.ManagementObjectCollection results = searcher.Get())
 
                 // 遍历查询结果，将串口名称添加到 List 中
-                foreach (System.Management.ManagementObject port in searcher.Get())
+                foreach (System.Management.ManagementObject port in results)
                 {
                     // Throws NullReferenceException if a result has no PortName value, because
                     // that case is not caught by the ManagementException handler.
@@ -512,13 +513,13 @@ namespace UAV_Control
 
 
         /// <summary>
-        /// This refreshes serial_port_list and compares against serialPortName, the same control
-        /// and field as update_port_func.
+        /// This refreshes serial_port_monitor_list and reselects serialPortName_monitor, the way
+        /// update_port_func does for the main port list.
         /// </summary>
         void update_port_func_monitor()
         {
 
-            serial_port_list.Items.Clear();
+            serial_port_monitor_list.Items.Clear();
             string[] ports = System.IO.Ports.SerialPort.GetPortNames().Distinct().ToArray();
             Console.WriteLine("update Ports");
             foreach (string port in ports)
@@ -529,21 +530,21 @@ namespace UAV_Control
             if (ports.Length > 0)
             {
                 Array.Sort(ports);
-                serial_port_list.Items.AddRange(ports);
-                if (ports.Contains(serialPortName))
+                serial_port_monitor_list.Items.AddRange(ports);
+                if (ports.Contains(serialPortName_monitor))
                 {
-                    serial_port_list.Text = serialPortName;
-                    serial_port_list.SelectedIndex = serial_port_list.Items.IndexOf(serialPortName);
+                    serial_port_monitor_list.Text = serialPortName_monitor;
+                    serial_port_monitor_list.SelectedIndex = serial_port_monitor_list.Items.IndexOf(serialPortName_monitor);
                 }
                 else
                 {
-                    serial_port_list.SelectedIndex = 0;
+                    serial_port_monitor_list.SelectedIndex = 0;
                 }
             }
             else
             {
-                serial_port_list.Text = Resources.str_empty;
-                serial_port_list.SelectedIndex = -1;
+                serial_port_monitor_list.Text = Resources.str_empty;
+                serial_port_monitor_list.SelectedIndex = -1;
             }
         }
 
