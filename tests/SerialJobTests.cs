@@ -238,7 +238,6 @@ namespace UAV_Control.Tests
                 h.SetText("pit_stabling_txt_0", "abc");
                 int mark = device.Mark();
                 Assert.Equal("提醒", h.ClickAndCloseMessage("write_pid_btn"));
-                h.Pump(200);
                 Assert.Equal(new[] { "10" }, PidFramesSince(mark).Select(l => l.Substring(11, 2)));
             }
         }
