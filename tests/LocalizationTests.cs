@@ -21,11 +21,11 @@ namespace UAV_Control.Tests
                 Assert.Equal("CS中文调试器", h.Form.Text);
                 Assert.Equal("飞行模式", h.Get<Label>("flight_mode").Text);
 
-                h.Click("button2");
+                h.Click("english_btn");
                 Assert.Equal(new[] { "Basic settings", "PID control", "Keyboard channels", "Serial port emulation", "ESC" }, TabCaptions(h));
                 Assert.Equal("Flight mode", h.Get<Label>("flight_mode").Text);
 
-                h.Click("button1");
+                h.Click("chinese_btn");
                 Assert.Equal(chinese, TabCaptions(h));
             }
         }

@@ -97,7 +97,7 @@ namespace UAV_Control.Tests
             using (var h = new FormHarness())
             {
                 h.Open(Port);
-                h.Click("button2");
+                h.Click("english_btn");
                 Assert.Equal("Close port", h.Text("open_port_btn"));
                 Assert.Equal("Open", h.Text("serial_status_bar_txt"));
 
@@ -364,7 +364,7 @@ namespace UAV_Control.Tests
                 h.Open(Port);
                 h.ShowTab(4);
                 int mark = device.Mark();
-                h.Click("button3");
+                h.Click("calibrate_esc_btn");
                 h.Wait(() => Got(mark, "AA AF 61 05 A0 B0 C0 01 01 D1"));
             }
         }

@@ -10,8 +10,8 @@ namespace UAV_Control
             this.statusStrip1 = new System.Windows.Forms.StatusStrip();
             this.basicSetting = new System.Windows.Forms.TabControl();
             this.settingPage = new System.Windows.Forms.TabPage();
-            this.button2 = new System.Windows.Forms.Button();
-            this.button1 = new System.Windows.Forms.Button();
+            this.english_btn = new System.Windows.Forms.Button();
+            this.chinese_btn = new System.Windows.Forms.Button();
             this.formation_setting_gb = new System.Windows.Forms.GroupBox();
             this.flight_id_tips = new System.Windows.Forms.Label();
             this.flight_mode_list = new System.Windows.Forms.ComboBox();
@@ -132,8 +132,8 @@ namespace UAV_Control
             this.yaw_rate_labl = new System.Windows.Forms.Label();
             this.pit_rate_labl = new System.Windows.Forms.Label();
             this.rol_rate_labl = new System.Windows.Forms.Label();
-            this.tabPage1 = new System.Windows.Forms.TabPage();
-            this.label1 = new System.Windows.Forms.Label();
+            this.keyboardPage = new System.Windows.Forms.TabPage();
+            this.labelHexRange = new System.Windows.Forms.Label();
             this.textBoxSelfSetting3 = new System.Windows.Forms.TextBox();
             this.textBoxSelfSetting2 = new System.Windows.Forms.TextBox();
             this.textBoxSelfSetting1 = new System.Windows.Forms.TextBox();
@@ -176,8 +176,8 @@ namespace UAV_Control
             this.data_receive_labl = new System.Windows.Forms.Label();
             this.data_send_labl = new System.Windows.Forms.Label();
             this.tabDianTiaoPage = new System.Windows.Forms.TabPage();
-            this.label2 = new System.Windows.Forms.Label();
-            this.button3 = new System.Windows.Forms.Button();
+            this.esc_remark_labl = new System.Windows.Forms.Label();
+            this.calibrate_esc_btn = new System.Windows.Forms.Button();
             this.serial_port_monitor_list = new System.Windows.Forms.ComboBox();
             this.serial_port_monitor_labl = new System.Windows.Forms.Label();
             this.open_port_monitor_btn = new System.Windows.Forms.Button();
@@ -202,7 +202,7 @@ namespace UAV_Control
             this.channel_setting_gb.SuspendLayout();
             this.controlPage.SuspendLayout();
             this.pid_setting_gb.SuspendLayout();
-            this.tabPage1.SuspendLayout();
+            this.keyboardPage.SuspendLayout();
             this.serialPage.SuspendLayout();
             this.tabDianTiaoPage.SuspendLayout();
             this.SuspendLayout();
@@ -220,7 +220,7 @@ namespace UAV_Control
             // 
             this.basicSetting.Controls.Add(this.settingPage);
             this.basicSetting.Controls.Add(this.controlPage);
-            this.basicSetting.Controls.Add(this.tabPage1);
+            this.basicSetting.Controls.Add(this.keyboardPage);
             this.basicSetting.Controls.Add(this.serialPage);
             this.basicSetting.Controls.Add(this.tabDianTiaoPage);
             this.basicSetting.Location = new System.Drawing.Point(13, 12);
@@ -231,8 +231,8 @@ namespace UAV_Control
             // 
             // settingPage
             // 
-            this.settingPage.Controls.Add(this.button2);
-            this.settingPage.Controls.Add(this.button1);
+            this.settingPage.Controls.Add(this.english_btn);
+            this.settingPage.Controls.Add(this.chinese_btn);
             this.settingPage.Controls.Add(this.formation_setting_gb);
             this.settingPage.Controls.Add(this.height_setting_gb);
             this.settingPage.Controls.Add(this.serial_setting_gb);
@@ -247,25 +247,25 @@ namespace UAV_Control
             this.settingPage.Text = global::UAV_Control.Properties.Resources.basic_setting;
             this.settingPage.UseVisualStyleBackColor = true;
             // 
-            // button2
+            // english_btn
             // 
-            this.button2.Location = new System.Drawing.Point(104, 7);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(99, 23);
-            this.button2.TabIndex = 11;
-            this.button2.Text = "Switch to English";
-            this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new System.EventHandler(this.button2_Click);
+            this.english_btn.Location = new System.Drawing.Point(104, 7);
+            this.english_btn.Name = "english_btn";
+            this.english_btn.Size = new System.Drawing.Size(99, 23);
+            this.english_btn.TabIndex = 11;
+            this.english_btn.Text = "Switch to English";
+            this.english_btn.UseVisualStyleBackColor = true;
+            this.english_btn.Click += new System.EventHandler(this.english_btn_Click);
             // 
-            // button1
+            // chinese_btn
             // 
-            this.button1.Location = new System.Drawing.Point(9, 7);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(75, 23);
-            this.button1.TabIndex = 10;
-            this.button1.Text = "切换为中文";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.chinese_btn.Location = new System.Drawing.Point(9, 7);
+            this.chinese_btn.Name = "chinese_btn";
+            this.chinese_btn.Size = new System.Drawing.Size(75, 23);
+            this.chinese_btn.TabIndex = 10;
+            this.chinese_btn.Text = "切换为中文";
+            this.chinese_btn.UseVisualStyleBackColor = true;
+            this.chinese_btn.Click += new System.EventHandler(this.chinese_btn_Click);
             // 
             // formation_setting_gb
             // 
@@ -1570,63 +1570,63 @@ namespace UAV_Control
             this.rol_rate_labl.TabIndex = 0;
             this.rol_rate_labl.Text = "ROL 速率";
             // 
-            // tabPage1
+            // keyboardPage
             // 
-            this.tabPage1.Controls.Add(this.label1);
-            this.tabPage1.Controls.Add(this.textBoxSelfSetting3);
-            this.tabPage1.Controls.Add(this.textBoxSelfSetting2);
-            this.tabPage1.Controls.Add(this.textBoxSelfSetting1);
-            this.tabPage1.Controls.Add(this.comboBoxKey6D);
-            this.tabPage1.Controls.Add(this.comboBoxKey6F);
-            this.tabPage1.Controls.Add(this.comboBoxKey5D);
-            this.tabPage1.Controls.Add(this.comboBoxKey5F);
-            this.tabPage1.Controls.Add(this.comboBoxKey4D);
-            this.tabPage1.Controls.Add(this.comboBoxKey4F);
-            this.tabPage1.Controls.Add(this.comboBoxKey3D);
-            this.tabPage1.Controls.Add(this.comboBoxKey3F);
-            this.tabPage1.Controls.Add(this.comboBoxKey2D);
-            this.tabPage1.Controls.Add(this.comboBoxKey2F);
-            this.tabPage1.Controls.Add(this.labelKeyData);
-            this.tabPage1.Controls.Add(this.labelKeyFunction);
-            this.tabPage1.Controls.Add(this.comboBoxKey1D);
-            this.tabPage1.Controls.Add(this.comboBoxKey1F);
-            this.tabPage1.Controls.Add(this.buttonReadSettingKey);
-            this.tabPage1.Controls.Add(this.buttonSelfSetting3);
-            this.tabPage1.Controls.Add(this.buttonSelfSetting2);
-            this.tabPage1.Controls.Add(this.buttonSelfSetting1);
-            this.tabPage1.Controls.Add(this.buttonSettingKey6);
-            this.tabPage1.Controls.Add(this.buttonSettingKey5);
-            this.tabPage1.Controls.Add(this.buttonSettingKey4);
-            this.tabPage1.Controls.Add(this.buttonSettingKey3);
-            this.tabPage1.Controls.Add(this.labelSelfSetting3);
-            this.tabPage1.Controls.Add(this.labelSelfSetting2);
-            this.tabPage1.Controls.Add(this.labelSelfSetting1);
-            this.tabPage1.Controls.Add(this.labelKey6);
-            this.tabPage1.Controls.Add(this.labelKey5);
-            this.tabPage1.Controls.Add(this.labelKey4);
-            this.tabPage1.Controls.Add(this.labelKey3);
-            this.tabPage1.Controls.Add(this.labelKey2);
-            this.tabPage1.Controls.Add(this.labelKey1);
-            this.tabPage1.Controls.Add(this.buttonSettingKey2);
-            this.tabPage1.Controls.Add(this.buttonSettingKey1);
-            this.tabPage1.Location = new System.Drawing.Point(4, 22);
-            this.tabPage1.Name = "tabPage1";
-            this.tabPage1.Padding = new System.Windows.Forms.Padding(3);
-            this.tabPage1.Size = new System.Drawing.Size(864, 387);
-            this.tabPage1.TabIndex = 5;
-            this.tabPage1.Text = global::UAV_Control.Properties.Resources.keyboard;
-            this.tabPage1.UseVisualStyleBackColor = true;
-            this.tabPage1.Click += new System.EventHandler(this.tabPage1_Click);
+            this.keyboardPage.Controls.Add(this.labelHexRange);
+            this.keyboardPage.Controls.Add(this.textBoxSelfSetting3);
+            this.keyboardPage.Controls.Add(this.textBoxSelfSetting2);
+            this.keyboardPage.Controls.Add(this.textBoxSelfSetting1);
+            this.keyboardPage.Controls.Add(this.comboBoxKey6D);
+            this.keyboardPage.Controls.Add(this.comboBoxKey6F);
+            this.keyboardPage.Controls.Add(this.comboBoxKey5D);
+            this.keyboardPage.Controls.Add(this.comboBoxKey5F);
+            this.keyboardPage.Controls.Add(this.comboBoxKey4D);
+            this.keyboardPage.Controls.Add(this.comboBoxKey4F);
+            this.keyboardPage.Controls.Add(this.comboBoxKey3D);
+            this.keyboardPage.Controls.Add(this.comboBoxKey3F);
+            this.keyboardPage.Controls.Add(this.comboBoxKey2D);
+            this.keyboardPage.Controls.Add(this.comboBoxKey2F);
+            this.keyboardPage.Controls.Add(this.labelKeyData);
+            this.keyboardPage.Controls.Add(this.labelKeyFunction);
+            this.keyboardPage.Controls.Add(this.comboBoxKey1D);
+            this.keyboardPage.Controls.Add(this.comboBoxKey1F);
+            this.keyboardPage.Controls.Add(this.buttonReadSettingKey);
+            this.keyboardPage.Controls.Add(this.buttonSelfSetting3);
+            this.keyboardPage.Controls.Add(this.buttonSelfSetting2);
+            this.keyboardPage.Controls.Add(this.buttonSelfSetting1);
+            this.keyboardPage.Controls.Add(this.buttonSettingKey6);
+            this.keyboardPage.Controls.Add(this.buttonSettingKey5);
+            this.keyboardPage.Controls.Add(this.buttonSettingKey4);
+            this.keyboardPage.Controls.Add(this.buttonSettingKey3);
+            this.keyboardPage.Controls.Add(this.labelSelfSetting3);
+            this.keyboardPage.Controls.Add(this.labelSelfSetting2);
+            this.keyboardPage.Controls.Add(this.labelSelfSetting1);
+            this.keyboardPage.Controls.Add(this.labelKey6);
+            this.keyboardPage.Controls.Add(this.labelKey5);
+            this.keyboardPage.Controls.Add(this.labelKey4);
+            this.keyboardPage.Controls.Add(this.labelKey3);
+            this.keyboardPage.Controls.Add(this.labelKey2);
+            this.keyboardPage.Controls.Add(this.labelKey1);
+            this.keyboardPage.Controls.Add(this.buttonSettingKey2);
+            this.keyboardPage.Controls.Add(this.buttonSettingKey1);
+            this.keyboardPage.Location = new System.Drawing.Point(4, 22);
+            this.keyboardPage.Name = "keyboardPage";
+            this.keyboardPage.Padding = new System.Windows.Forms.Padding(3);
+            this.keyboardPage.Size = new System.Drawing.Size(864, 387);
+            this.keyboardPage.TabIndex = 5;
+            this.keyboardPage.Text = global::UAV_Control.Properties.Resources.keyboard;
+            this.keyboardPage.UseVisualStyleBackColor = true;
+            this.keyboardPage.Click += new System.EventHandler(this.keyboardPage_Click);
             // 
-            // label1
+            // labelHexRange
             // 
-            this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(533, 8);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(144, 13);
-            this.label1.TabIndex = 45;
-            this.label1.Text = "(hex值范围:000000-FFFFFF)";
-            this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.labelHexRange.AutoSize = true;
+            this.labelHexRange.Location = new System.Drawing.Point(533, 8);
+            this.labelHexRange.Name = "labelHexRange";
+            this.labelHexRange.Size = new System.Drawing.Size(144, 13);
+            this.labelHexRange.TabIndex = 45;
+            this.labelHexRange.Text = "(hex值范围:000000-FFFFFF)";
+            this.labelHexRange.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // textBoxSelfSetting3
             // 
@@ -1653,7 +1653,7 @@ namespace UAV_Control
             this.textBoxSelfSetting1.Size = new System.Drawing.Size(100, 20);
             this.textBoxSelfSetting1.TabIndex = 42;
             this.textBoxSelfSetting1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.textBoxSelfSetting1.TextChanged += new System.EventHandler(this.textBox1_TextChanged_1);
+            this.textBoxSelfSetting1.TextChanged += new System.EventHandler(this.textBoxSelfSetting1_TextChanged);
             // 
             // comboBoxKey6D
             // 
@@ -2054,8 +2054,8 @@ namespace UAV_Control
             // 
             // tabDianTiaoPage
             // 
-            this.tabDianTiaoPage.Controls.Add(this.label2);
-            this.tabDianTiaoPage.Controls.Add(this.button3);
+            this.tabDianTiaoPage.Controls.Add(this.esc_remark_labl);
+            this.tabDianTiaoPage.Controls.Add(this.calibrate_esc_btn);
             this.tabDianTiaoPage.Location = new System.Drawing.Point(4, 22);
             this.tabDianTiaoPage.Name = "tabDianTiaoPage";
             this.tabDianTiaoPage.Padding = new System.Windows.Forms.Padding(3);
@@ -2064,24 +2064,24 @@ namespace UAV_Control
             this.tabDianTiaoPage.Text = global::UAV_Control.Properties.Resources.diantiao;
             this.tabDianTiaoPage.UseVisualStyleBackColor = true;
             // 
-            // label2
+            // esc_remark_labl
             // 
-            this.label2.AutoSize = true;
-            this.label2.Location = new System.Drawing.Point(145, 20);
-            this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(319, 13);
-            this.label2.TabIndex = 1;
-            this.label2.Text = "备注：下次上电后15秒内校准电调行程，适用于无刷无人机";
+            this.esc_remark_labl.AutoSize = true;
+            this.esc_remark_labl.Location = new System.Drawing.Point(145, 20);
+            this.esc_remark_labl.Name = "esc_remark_labl";
+            this.esc_remark_labl.Size = new System.Drawing.Size(319, 13);
+            this.esc_remark_labl.TabIndex = 1;
+            this.esc_remark_labl.Text = "备注：下次上电后15秒内校准电调行程，适用于无刷无人机";
             // 
-            // button3
+            // calibrate_esc_btn
             // 
-            this.button3.Location = new System.Drawing.Point(21, 15);
-            this.button3.Name = "button3";
-            this.button3.Size = new System.Drawing.Size(108, 23);
-            this.button3.TabIndex = 0;
-            this.button3.Text = global::UAV_Control.Properties.Resources.diantiaojiaozhun;
-            this.button3.UseVisualStyleBackColor = true;
-            this.button3.Click += new System.EventHandler(this.button3_Click);
+            this.calibrate_esc_btn.Location = new System.Drawing.Point(21, 15);
+            this.calibrate_esc_btn.Name = "calibrate_esc_btn";
+            this.calibrate_esc_btn.Size = new System.Drawing.Size(108, 23);
+            this.calibrate_esc_btn.TabIndex = 0;
+            this.calibrate_esc_btn.Text = global::UAV_Control.Properties.Resources.diantiaojiaozhun;
+            this.calibrate_esc_btn.UseVisualStyleBackColor = true;
+            this.calibrate_esc_btn.Click += new System.EventHandler(this.calibrate_esc_btn_Click);
             // 
             // serial_port_monitor_list
             // 
@@ -2281,8 +2281,8 @@ namespace UAV_Control
             this.controlPage.ResumeLayout(false);
             this.pid_setting_gb.ResumeLayout(false);
             this.pid_setting_gb.PerformLayout();
-            this.tabPage1.ResumeLayout(false);
-            this.tabPage1.PerformLayout();
+            this.keyboardPage.ResumeLayout(false);
+            this.keyboardPage.PerformLayout();
             this.serialPage.ResumeLayout(false);
             this.serialPage.PerformLayout();
             this.tabDianTiaoPage.ResumeLayout(false);

@@ -359,7 +359,7 @@ namespace UAV_Control
         }
 
 
-        private void textBox1_TextChanged_1(object sender, EventArgs e)
+        private void textBoxSelfSetting1_TextChanged(object sender, EventArgs e)
         {
             string input = textBoxSelfSetting1.Text.Trim();
             // Colours the box on every edit so the operator sees validity before pressing send;
@@ -580,7 +580,7 @@ namespace UAV_Control
 
         }
 
-        private void button3_Click(object sender, EventArgs e)
+        private void calibrate_esc_btn_Click(object sender, EventArgs e)
         {
             // Any failure while building or sending is shown to the operator in a dialog instead
             // of ending the program.
@@ -702,8 +702,8 @@ namespace UAV_Control
             data_receive_labl.Text = Resources.receive_data;
             data_send_labl.Text = Resources.send_data;
             tabDianTiaoPage.Text = Resources.diantiao;
-            button3.Text = Resources.diantiaojiaozhun;
-            label2.Text = Resources.remark_diantiao;
+            calibrate_esc_btn.Text = Resources.diantiaojiaozhun;
+            esc_remark_labl.Text = Resources.remark_diantiao;
             serial_port_monitor_labl.Text = Resources.serial_port_number_drone;
             open_port_monitor_btn.Text = Resources.open_serial_port;
             update_port_monitor_btn.Text = Resources.update_serial_port;
@@ -714,8 +714,8 @@ namespace UAV_Control
             received_data_labl.Text = Resources.receive_bytes_count;
             send_data_labl.Text = Resources.send_bytes_count;
             this.Text = Resources.app_title;
-            tabPage1.Text = Resources.keyboard;
-            label1.Text = Resources.hex_value_range;
+            keyboardPage.Text = Resources.keyboard;
+            labelHexRange.Text = Resources.hex_value_range;
             labelKey1.Text = Resources.key1;
             labelKey2.Text = Resources.key2;
             labelKey3.Text = Resources.key3;

@@ -631,7 +631,7 @@ namespace UAV_Control
             serial_port_monitor_list_2.SelectedIndex = -1;
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void chinese_btn_Click(object sender, EventArgs e)
         {
             // Only the UI culture changes. Number and date formatting follow CurrentCulture, which
             // is left as it was.
@@ -642,7 +642,7 @@ namespace UAV_Control
             ApplyLocalization();
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void english_btn_Click(object sender, EventArgs e)
         {
             // Same sequence as the Chinese button: set the UI culture first, then reapply the
             // resource texts.
@@ -686,7 +686,7 @@ namespace UAV_Control
 
         }
 
-        private void tabPage1_Click(object sender, EventArgs e)
+        private void keyboardPage_Click(object sender, EventArgs e)
         {
 
         }

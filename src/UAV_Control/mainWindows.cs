@@ -214,9 +214,9 @@ namespace UAV_Control
         private ComboBox serial_port_monitor_list_2;
         private Label baude_rate_monitor_labl;
         private Label serial_port_monitor_labl_2;
-        private Button button2;
-        private Button button1;
-        private TabPage tabPage1;
+        private Button english_btn;
+        private Button chinese_btn;
+        private TabPage keyboardPage;
         private ComboBox comboBoxKey6D;
         private ComboBox comboBoxKey6F;
         private ComboBox comboBoxKey5D;
@@ -250,12 +250,12 @@ namespace UAV_Control
         private Label labelKey1;
         private Button buttonSettingKey2;
         private Button buttonSettingKey1;
-        private Label label1;
+        private Label labelHexRange;
         private TextBox textBoxSelfSetting3;
         private TextBox textBoxSelfSetting2;
         private TextBox textBoxSelfSetting1;
-        private Label label2;
-        private Button button3;
+        private Label esc_remark_labl;
+        private Button calibrate_esc_btn;
 
         /// <summary>
         /// For every data list below, index 0 is always func_undef, so a zero byte from the device
