@@ -11,27 +11,26 @@ namespace UAV_Control
     {
         private void buttonSettingKey3_Click(object sender, EventArgs e)
         {
-            // These flags are true when the selection is valid, that is index above zero, which is
-            // the opposite of what the names suggest.
-            bool nullF = false;
-            bool nullD = false;
+            // These flags are true when the selection is valid, that is index above zero.
+            bool functionChosen = false;
+            bool parameterChosen = false;
 
             if (comboBoxKey3F.SelectedIndex > 0)
             {
-                nullF = true;
+                functionChosen = true;
             }
 
             if (comboBoxKey3D.SelectedIndex > 0)
             {
-                nullD = true;
+                parameterChosen = true;
             }
 
-            if (nullF)
+            if (functionChosen)
                 comboBoxKey3F.BackColor = Color.White;
             else
                 comboBoxKey3F.BackColor = Color.LightPink;
 
-            if (nullD)
+            if (parameterChosen)
                 comboBoxKey3D.BackColor = Color.White;
             else
                 comboBoxKey3D.BackColor = Color.LightPink;
@@ -41,7 +40,7 @@ namespace UAV_Control
             // selection; otherwise the empty choice stays pink and nothing goes out. Both colours
             // are set before this check so a fixed field turns white again even when the other one
             // still blocks sending.
-            if (!(nullD && nullF))
+            if (!(parameterChosen && functionChosen))
                 return;
 
             // Key frame layout: two header bytes 0xAA 0xAF, command 0x60, length 4, then four
@@ -83,31 +82,31 @@ namespace UAV_Control
         }
         private void buttonSettingKey4_Click(object sender, EventArgs e)
         {
-            bool nullF = false;
-            bool nullD = false;
+            bool functionChosen = false;
+            bool parameterChosen = false;
 
             if (comboBoxKey4F.SelectedIndex > 0)
             {
-                nullF = true;
+                functionChosen = true;
             }
 
             if (comboBoxKey4D.SelectedIndex > 0)
             {
-                nullD = true;
+                parameterChosen = true;
             }
 
-            if (nullF)
+            if (functionChosen)
                 comboBoxKey4F.BackColor = Color.White;
             else
                 comboBoxKey4F.BackColor = Color.LightPink;
 
-            if (nullD)
+            if (parameterChosen)
                 comboBoxKey4D.BackColor = Color.White;
             else
                 comboBoxKey4D.BackColor = Color.LightPink;
 
 
-            if (!(nullD && nullF))
+            if (!(parameterChosen && functionChosen))
                 return;
 
             Byte[] sendData = new Byte[9];
@@ -138,31 +137,31 @@ namespace UAV_Control
         }
         private void buttonSettingKey5_Click(object sender, EventArgs e)
         {
-            bool nullF = false;
-            bool nullD = false;
+            bool functionChosen = false;
+            bool parameterChosen = false;
 
             if (comboBoxKey5F.SelectedIndex > 0)
             {
-                nullF = true;
+                functionChosen = true;
             }
 
             if (comboBoxKey5D.SelectedIndex > 0)
             {
-                nullD = true;
+                parameterChosen = true;
             }
 
-            if (nullF)
+            if (functionChosen)
                 comboBoxKey5F.BackColor = Color.White;
             else
                 comboBoxKey5F.BackColor = Color.LightPink;
 
-            if (nullD)
+            if (parameterChosen)
                 comboBoxKey5D.BackColor = Color.White;
             else
                 comboBoxKey5D.BackColor = Color.LightPink;
 
 
-            if (!(nullD && nullF))
+            if (!(parameterChosen && functionChosen))
                 return;
 
             Byte[] sendData = new Byte[9];
@@ -194,31 +193,31 @@ namespace UAV_Control
 
         private void buttonSettingKey6_Click(object sender, EventArgs e)
         {
-            bool nullF = false;
-            bool nullD = false;
+            bool functionChosen = false;
+            bool parameterChosen = false;
 
             if (comboBoxKey6F.SelectedIndex > 0)
             {
-                nullF = true;
+                functionChosen = true;
             }
 
             if (comboBoxKey6D.SelectedIndex > 0)
             {
-                nullD = true;
+                parameterChosen = true;
             }
 
-            if (nullF)
+            if (functionChosen)
                 comboBoxKey6F.BackColor = Color.White;
             else
                 comboBoxKey6F.BackColor = Color.LightPink;
 
-            if (nullD)
+            if (parameterChosen)
                 comboBoxKey6D.BackColor = Color.White;
             else
                 comboBoxKey6D.BackColor = Color.LightPink;
 
 
-            if (!(nullD && nullF))
+            if (!(parameterChosen && functionChosen))
                 return;
 
             Byte[] sendData = new Byte[9];

@@ -574,25 +574,24 @@ namespace UAV_Control
             serial_port_monitor_list_2.Items.Clear();
             // Distinct drops any port name reported twice, so each list holds each port once and
             // IndexOf finds a single match.
-            string[] array = SerialPort.GetPortNames().Distinct().ToArray();
+            string[] ports = SerialPort.GetPortNames().Distinct().ToArray();
             Console.WriteLine("update Ports");
-            string[] array2 = array;
-            foreach (string text in array2)
+            foreach (string port in ports)
             {
-                Console.WriteLine("port: {0}", text);
+                Console.WriteLine("port: {0}", port);
             }
             // An empty port list skips the sort and the AddRange calls and goes straight to the
             // reset below the return.
-            if (array.Count() > 0)
+            if (ports.Count() > 0)
             {
                 // The sort runs after the Console dump, so the log shows the unsorted order while
                 // the lists show the sorted order.
-                Array.Sort(array);
-                serial_port_monitor_list.Items.AddRange(array);
-                serial_port_monitor_list_2.Items.AddRange(array);
+                Array.Sort(ports);
+                serial_port_monitor_list.Items.AddRange(ports);
+                serial_port_monitor_list_2.Items.AddRange(ports);
                 // The remembered port is restored only if it is still present. Otherwise the first
                 // port in sorted order is selected.
-                if (array.Contains(serialPortName_monitor))
+                if (ports.Contains(serialPortName_monitor))
                 {
                     serial_port_monitor_list.Text = serialPortName_monitor;
                     serial_port_monitor_list.SelectedIndex = serial_port_monitor_list.Items.IndexOf(serialPortName_monitor);
@@ -601,14 +600,14 @@ namespace UAV_Control
                 {
                     serial_port_monitor_list.SelectedIndex = 0;
                 }
-                if (array.Contains(serialPortName_monitor_2))
+                if (ports.Contains(serialPortName_monitor_2))
                 {
                     serial_port_monitor_list_2.Text = serialPortName_monitor_2;
                     // Selecting by index keeps the selection in step with the item just restored
                     // by name. The assignment to Text above only shows the name in the edit area.
                     serial_port_monitor_list_2.SelectedIndex = serial_port_monitor_list_2.Items.IndexOf(serialPortName_monitor_2);
                 }
-                else if (array.Count() > 1)
+                else if (ports.Count() > 1)
                 {
                     // With two or more ports and no remembered second port, the second list takes
                     // index 1 so that the two lists start on different ports.
@@ -693,20 +692,20 @@ namespace UAV_Control
 
         private void buttonSettingKey1_Click(object sender, EventArgs e)
         {
-            bool flag = false;
-            bool flag2 = false;
+            bool functionChosen = false;
+            bool parameterChosen = false;
             // Index 0 counts as "nothing chosen". Only indexes above 0 enable sending.
             if (comboBoxKey1F.SelectedIndex > 0)
             {
-                flag = true;
+                functionChosen = true;
             }
             if (comboBoxKey1D.SelectedIndex > 0)
             {
-                flag2 = true;
+                parameterChosen = true;
             }
             // Each box missing a choice is tinted pink. The frame is sent only when both the
             // function box and the detail box have a choice.
-            if (flag)
+            if (functionChosen)
             {
                 comboBoxKey1F.BackColor = Color.White;
             }
@@ -714,7 +713,7 @@ namespace UAV_Control
             {
                 comboBoxKey1F.BackColor = Color.LightPink;
             }
-            if (flag2)
+            if (parameterChosen)
             {
                 comboBoxKey1D.BackColor = Color.White;
             }
@@ -722,16 +721,16 @@ namespace UAV_Control
             {
                 comboBoxKey1D.BackColor = Color.LightPink;
             }
-            if (flag && flag2)
+            if (functionChosen && parameterChosen)
             {
                 // Layout of the 9-byte key-binding frame: bytes 0..3 are fixed, byte 4 is the key
                 // number (1 here), byte 5 is the function index, byte 6 is the detail index, byte
                 // 7 stays 0, and byte 8 takes the value returned by getSumBytes.
-                byte[] array = new byte[9]
+                byte[] sendData = new byte[9]
                 {
-                    170,
-                    175,
-                    96,
+                    0xAA,
+                    0xAF,
+                    0x60,
                     4,
                     1,
                     (byte)(comboBoxKey1F.SelectedIndex & 0xFF),
@@ -744,40 +743,40 @@ namespace UAV_Control
                 // with detail index 3 sends 3.
                 if (comboBoxKey1F.SelectedIndex == 6)
                 {
-                    // Detail index 0 never reaches this line because flag2 requires an index above
-                    // 0, so the subtraction cannot go below 0.
-                    array[6] = (byte)((comboBoxKey1D.SelectedIndex - 1) & 0xFF);
+                    // Detail index 0 never reaches this line because parameterChosen requires an
+                    // index above 0, so the subtraction cannot go below 0.
+                    sendData[6] = (byte)((comboBoxKey1D.SelectedIndex - 1) & 0xFF);
                 }
                 else
                 {
-                    array[6] = (byte)(comboBoxKey1D.SelectedIndex & 0xFF);
+                    sendData[6] = (byte)(comboBoxKey1D.SelectedIndex & 0xFF);
                 }
                 // getSumBytes is called while byte 8 is still 0. Any change to bytes 0..7 must
                 // happen before this call or it will not be covered by byte 8.
-                array[8] = getSumBytes(array);
-                serialPort.SendMessage(array);
+                sendData[8] = getSumBytes(sendData);
+                serialPort.SendMessage(sendData);
                 // The counter grows by the frame length, 9 bytes per press, and the text box below
                 // shows the running total.
-                PortSendCount += array.Length;
-                Console.WriteLine("Send:" + System.BitConverter.ToString(array).Replace("-", " "));
+                PortSendCount += sendData.Length;
+                Console.WriteLine("Send:" + System.BitConverter.ToString(sendData).Replace("-", " "));
                 send_data_txt.Text = PortSendCount.ToString();
-                data_send_txt.AppendText("Send-raw:" + System.BitConverter.ToString(array).Replace("-", " ") + Environment.NewLine);
+                data_send_txt.AppendText("Send-raw:" + System.BitConverter.ToString(sendData).Replace("-", " ") + Environment.NewLine);
             }
         }
 
         private void buttonSettingKey2_Click(object sender, EventArgs e)
         {
-            bool flag = false;
-            bool flag2 = false;
+            bool functionChosen = false;
+            bool parameterChosen = false;
             if (comboBoxKey2F.SelectedIndex > 0)
             {
-                flag = true;
+                functionChosen = true;
             }
             if (comboBoxKey2D.SelectedIndex > 0)
             {
-                flag2 = true;
+                parameterChosen = true;
             }
-            if (flag)
+            if (functionChosen)
             {
                 comboBoxKey2F.BackColor = Color.White;
             }
@@ -785,7 +784,7 @@ namespace UAV_Control
             {
                 comboBoxKey2F.BackColor = Color.LightPink;
             }
-            if (flag2)
+            if (parameterChosen)
             {
                 comboBoxKey2D.BackColor = Color.White;
             }
@@ -793,14 +792,14 @@ namespace UAV_Control
             {
                 comboBoxKey2D.BackColor = Color.LightPink;
             }
-            if (flag && flag2)
+            if (functionChosen && parameterChosen)
             {
                 // Same frame as key 1, except that byte 4 is 2 to address the second key.
-                byte[] array = new byte[9]
+                byte[] sendData = new byte[9]
                 {
-                    170,
-                    175,
-                    96,
+                    0xAA,
+                    0xAF,
+                    0x60,
                     4,
                     2,
                     (byte)(comboBoxKey2F.SelectedIndex & 0xFF),
@@ -809,23 +808,23 @@ namespace UAV_Control
                     0
                 };
                 // As for key 1, function index 6 sends the detail index minus 1. Detail index 0 is
-                // excluded by flag2, so the result is never negative.
+                // excluded by parameterChosen, so the result is never negative.
                 if (comboBoxKey2F.SelectedIndex == 6)
                 {
-                    array[6] = (byte)((comboBoxKey2D.SelectedIndex - 1) & 0xFF);
+                    sendData[6] = (byte)((comboBoxKey2D.SelectedIndex - 1) & 0xFF);
                 }
                 else
                 {
-                    array[6] = (byte)(comboBoxKey2D.SelectedIndex & 0xFF);
+                    sendData[6] = (byte)(comboBoxKey2D.SelectedIndex & 0xFF);
                 }
                 // Byte 8 must be computed last, after bytes 5 and 6 are set.
-                array[8] = getSumBytes(array);
-                serialPort.SendMessage(array);
+                sendData[8] = getSumBytes(sendData);
+                serialPort.SendMessage(sendData);
                 // Each send adds 9 bytes to the shared PortSendCount total.
-                PortSendCount += array.Length;
-                Console.WriteLine("Send:" + System.BitConverter.ToString(array).Replace("-", " "));
+                PortSendCount += sendData.Length;
+                Console.WriteLine("Send:" + System.BitConverter.ToString(sendData).Replace("-", " "));
                 send_data_txt.Text = PortSendCount.ToString();
-                data_send_txt.AppendText("Send-raw:" + System.BitConverter.ToString(array).Replace("-", " ") + Environment.NewLine);
+                data_send_txt.AppendText("Send-raw:" + System.BitConverter.ToString(sendData).Replace("-", " ") + Environment.NewLine);
             }
         }
     }
