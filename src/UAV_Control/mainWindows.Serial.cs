@@ -51,7 +51,7 @@ namespace UAV_Control
                     // This scans forward one byte at a time for the two 0xAA header bytes, so a
                     // stray byte before a frame is skipped. It stops at the end of the chunk, so
                     // header1 and header2 hold the last pair read.
-                    while ((header1 != 0xAA || header2 != 0xAA) && PReadInd < bytesRead)
+                    while ((header1 != received_prefix_1 || header2 != received_prefix_2) && PReadInd < bytesRead)
                     {
                         header1 = header2;
                         header2 = data[PReadInd];
@@ -102,7 +102,7 @@ namespace UAV_Control
 
                             switch (funtype)
                             {
-                                case 0x06:
+                                case received_prefix_channel:
                                     {
                                         // The second payload byte is shown as a zero-padded
                                         // three-digit decimal, so 7 becomes "007".
@@ -114,13 +114,13 @@ namespace UAV_Control
                                     }
 
                                
-                                case 0x08:
+                                case received_prefix_height:
                                     {
                                         height_txt.Text = Convert.ToInt32(validpacket[5]).ToString("D3");
                                         data_received_txt.AppendText("received height:" + BitConverter.ToString(validpacket).Replace("-", " ") + " " + checksum.ToString("x2") + " // receive height value: " + validpacket[5].ToString()  + Environment.NewLine);
                                         break;
                                     }
-                                case 0x09:
+                                case received_prefix_formation:
                                     { //formation  1/0
                                         // The first payload byte picks the mode. 1 selects list
                                         // entry 1 and shows the id from the second payload byte.
@@ -143,7 +143,7 @@ namespace UAV_Control
                                     }
 
 
-                                case 0x07:
+                                case received_prefix_password:
                                     {
                                         // Each byte is printed as at least two decimal digits and
                                         // the two are joined. Bytes 3 and 7 give "0307", but a
@@ -206,7 +206,7 @@ namespace UAV_Control
                                         }
                                         break;
                                     }
-                                case 0x10:
+                                case received_prefix_pid_1:
                                     {
                                         // Each value is a 16-bit big-endian pair: high byte
                                         // shifted left 8 plus low byte. Bytes 0x01 and 0x2C give
@@ -226,7 +226,7 @@ namespace UAV_Control
                                         data_received_txt.AppendText("received pid 1:" + BitConverter.ToString(validpacket).Replace("-", " ") + " " + checksum.ToString("x2") + " // receive pid1: " + ((Convert.ToInt32(validpacket[4]) << 8) + Convert.ToInt32(validpacket[5])).ToString() + " " + ((Convert.ToInt32(validpacket[6]) << 8) + Convert.ToInt32(validpacket[7])).ToString() + " " + ((Convert.ToInt32(validpacket[8]) << 8) + Convert.ToInt32(validpacket[9])).ToString() + " " + ((Convert.ToInt32(validpacket[10]) << 8) + Convert.ToInt32(validpacket[11])).ToString() + " " + ((Convert.ToInt32(validpacket[12]) << 8) + Convert.ToInt32(validpacket[13])).ToString() + " " + ((Convert.ToInt32(validpacket[14]) << 8) + Convert.ToInt32(validpacket[15])).ToString() + " " + ((Convert.ToInt32(validpacket[16]) << 8) + Convert.ToInt32(validpacket[17])).ToString() + " " + ((Convert.ToInt32(validpacket[18]) << 8) + Convert.ToInt32(validpacket[19])).ToString() + " " + ((Convert.ToInt32(validpacket[20]) << 8) + Convert.ToInt32(validpacket[21])).ToString() + Environment.NewLine);
                                         break;
                                     }
-                                case 0x11:
+                                case received_prefix_pid_2:
                                     {
                                         rol_stabling_txt_0.Text = Convert.ToString((Convert.ToInt32(validpacket[4]) << 8) + Convert.ToInt32(validpacket[5]));
                                         rol_stabling_txt_1.Text = Convert.ToString((Convert.ToInt32(validpacket[6]) << 8) + Convert.ToInt32(validpacket[7]));
@@ -241,7 +241,7 @@ namespace UAV_Control
                                         data_received_txt.AppendText("received pid 2:" + BitConverter.ToString(validpacket).Replace("-", " ") + " " + checksum.ToString("x2") + " // receive pid2: " + ((Convert.ToInt32(validpacket[4]) << 8) + Convert.ToInt32(validpacket[5])).ToString() + " " + ((Convert.ToInt32(validpacket[6]) << 8) + Convert.ToInt32(validpacket[7])).ToString() + " " + ((Convert.ToInt32(validpacket[8]) << 8) + Convert.ToInt32(validpacket[9])).ToString() + " " + ((Convert.ToInt32(validpacket[10]) << 8) + Convert.ToInt32(validpacket[11])).ToString() + " " + ((Convert.ToInt32(validpacket[12]) << 8) + Convert.ToInt32(validpacket[13])).ToString() + " " + ((Convert.ToInt32(validpacket[14]) << 8) + Convert.ToInt32(validpacket[15])).ToString() + " " + ((Convert.ToInt32(validpacket[16]) << 8) + Convert.ToInt32(validpacket[17])).ToString() + " " + ((Convert.ToInt32(validpacket[18]) << 8) + Convert.ToInt32(validpacket[19])).ToString() + " " + ((Convert.ToInt32(validpacket[20]) << 8) + Convert.ToInt32(validpacket[21])).ToString() + Environment.NewLine);
                                         break;
                                     }
-                                case 0x12:
+                                case received_prefix_pid_3:
                                     {
                                         hig_rate_txt_0.Text = Convert.ToString((Convert.ToInt32(validpacket[4]) << 8) + Convert.ToInt32(validpacket[5]));
                                         hig_rate_txt_1.Text = Convert.ToString((Convert.ToInt32(validpacket[6]) << 8) + Convert.ToInt32(validpacket[7]));
@@ -256,7 +256,7 @@ namespace UAV_Control
                                         data_received_txt.AppendText("received pid 3:" + BitConverter.ToString(validpacket).Replace("-", " ") + " " + checksum.ToString("x2") + " // receive pid3: " + ((Convert.ToInt32(validpacket[4]) << 8) + Convert.ToInt32(validpacket[5])).ToString() + " " + ((Convert.ToInt32(validpacket[6]) << 8) + Convert.ToInt32(validpacket[7])).ToString() + " " + ((Convert.ToInt32(validpacket[8]) << 8) + Convert.ToInt32(validpacket[9])).ToString() + " " + ((Convert.ToInt32(validpacket[10]) << 8) + Convert.ToInt32(validpacket[11])).ToString() + " " + ((Convert.ToInt32(validpacket[12]) << 8) + Convert.ToInt32(validpacket[13])).ToString() + " " + ((Convert.ToInt32(validpacket[14]) << 8) + Convert.ToInt32(validpacket[15])).ToString() + " " + ((Convert.ToInt32(validpacket[16]) << 8) + Convert.ToInt32(validpacket[17])).ToString() + " " + ((Convert.ToInt32(validpacket[18]) << 8) + Convert.ToInt32(validpacket[19])).ToString() + " " + ((Convert.ToInt32(validpacket[20]) << 8) + Convert.ToInt32(validpacket[21])).ToString() + Environment.NewLine);
                                         break;
                                     }
-                                case 0x13:
+                                case received_prefix_pid_4:
                                     {
                                         loc_keeping_txt_0.Text = Convert.ToString((Convert.ToInt32(validpacket[4]) << 8) + Convert.ToInt32(validpacket[5]));
                                         loc_keeping_txt_1.Text = Convert.ToString((Convert.ToInt32(validpacket[6]) << 8) + Convert.ToInt32(validpacket[7]));
@@ -271,7 +271,7 @@ namespace UAV_Control
                                         data_received_txt.AppendText("received pid 4:" + BitConverter.ToString(validpacket).Replace("-", " ") + " " + checksum.ToString("x2") + " // receive pid4: " + ((Convert.ToInt32(validpacket[4]) << 8) + Convert.ToInt32(validpacket[5])).ToString() + " " + ((Convert.ToInt32(validpacket[6]) << 8) + Convert.ToInt32(validpacket[7])).ToString() + " " + ((Convert.ToInt32(validpacket[8]) << 8) + Convert.ToInt32(validpacket[9])).ToString() + " " + ((Convert.ToInt32(validpacket[10]) << 8) + Convert.ToInt32(validpacket[11])).ToString() + " " + ((Convert.ToInt32(validpacket[12]) << 8) + Convert.ToInt32(validpacket[13])).ToString() + " " + ((Convert.ToInt32(validpacket[14]) << 8) + Convert.ToInt32(validpacket[15])).ToString() + " " + ((Convert.ToInt32(validpacket[16]) << 8) + Convert.ToInt32(validpacket[17])).ToString() + " " + ((Convert.ToInt32(validpacket[18]) << 8) + Convert.ToInt32(validpacket[19])).ToString() + " " + ((Convert.ToInt32(validpacket[20]) << 8) + Convert.ToInt32(validpacket[21])).ToString() + Environment.NewLine);
                                         break;
                                     }
-                                case 0x14:
+                                case received_prefix_pid_5:
                                     {
                                         self_def_2_txt_0.Text = Convert.ToString((Convert.ToInt32(validpacket[4]) << 8) + Convert.ToInt32(validpacket[5]));
                                         self_def_2_txt_1.Text = Convert.ToString((Convert.ToInt32(validpacket[6]) << 8) + Convert.ToInt32(validpacket[7]));
@@ -286,7 +286,7 @@ namespace UAV_Control
                                         data_received_txt.AppendText("received pid 5:" + BitConverter.ToString(validpacket).Replace("-", " ") + " " + checksum.ToString("x2") + " // receive pid5: " + ((Convert.ToInt32(validpacket[4]) << 8) + Convert.ToInt32(validpacket[5])).ToString() + " " + ((Convert.ToInt32(validpacket[6]) << 8) + Convert.ToInt32(validpacket[7])).ToString() + " " + ((Convert.ToInt32(validpacket[8]) << 8) + Convert.ToInt32(validpacket[9])).ToString() + " " + ((Convert.ToInt32(validpacket[10]) << 8) + Convert.ToInt32(validpacket[11])).ToString() + " " + ((Convert.ToInt32(validpacket[12]) << 8) + Convert.ToInt32(validpacket[13])).ToString() + " " + ((Convert.ToInt32(validpacket[14]) << 8) + Convert.ToInt32(validpacket[15])).ToString() + " " + ((Convert.ToInt32(validpacket[16]) << 8) + Convert.ToInt32(validpacket[17])).ToString() + " " + ((Convert.ToInt32(validpacket[18]) << 8) + Convert.ToInt32(validpacket[19])).ToString() + " " + ((Convert.ToInt32(validpacket[20]) << 8) + Convert.ToInt32(validpacket[21])).ToString() + Environment.NewLine);
                                         break;
                                     }
-                                case 0x15:
+                                case received_prefix_pid_6:
                                     {
                                         self_def_5_txt_0.Text = Convert.ToString((Convert.ToInt32(validpacket[4]) << 8) + Convert.ToInt32(validpacket[5]));
                                         self_def_5_txt_1.Text = Convert.ToString((Convert.ToInt32(validpacket[6]) << 8) + Convert.ToInt32(validpacket[7]));
@@ -302,7 +302,7 @@ namespace UAV_Control
                                         break;
                                     }
 
-                                case 0x60: //96
+                                case received_keySetting:
                                     {
                                         // Each byte is used directly as a list index, so it must
                                         // lie within that combo box's item count.
