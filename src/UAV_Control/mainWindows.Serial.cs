@@ -19,8 +19,6 @@ namespace UAV_Control
         {
             InitializeComponent();
             ApplyLocalization();
-            MaximumSize = MaximumSize;
-            MinimumSize = MinimumSize;
         }
 
 

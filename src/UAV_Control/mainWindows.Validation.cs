@@ -634,8 +634,7 @@ namespace UAV_Control
         {
             // Only the UI culture changes. Number and date formatting follow CurrentCulture, which
             // is left as it was.
-            CultureInfo cultureInfo = new CultureInfo("zh");
-            Thread.CurrentThread.CurrentUICulture = cultureInfo;
+            Thread.CurrentThread.CurrentUICulture = new CultureInfo("zh");
             // ApplyLocalization must run after the culture is set, so that the resources it reads
             // come from the new language.
             ApplyLocalization();
@@ -645,8 +644,7 @@ namespace UAV_Control
         {
             // Same sequence as the Chinese button: set the UI culture first, then reapply the
             // resource texts.
-            CultureInfo cultureInfo = new CultureInfo("en");
-            Thread.CurrentThread.CurrentUICulture = cultureInfo;
+            Thread.CurrentThread.CurrentUICulture = new CultureInfo("en");
             ApplyLocalization();
         }
 
