@@ -52,7 +52,7 @@ namespace UAV_Control.Tests
         /// </summary>
         public void ShowTab(int index)
         {
-            Get<TabControl>("basicSetting").SelectedIndex = index;
+            Get<TabControl>("mainTabs").SelectedIndex = index;
             Application.DoEvents();
         }
 

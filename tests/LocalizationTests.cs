@@ -8,7 +8,7 @@ namespace UAV_Control.Tests
     {
         private static string[] TabCaptions(FormHarness h)
         {
-            return h.Get<TabControl>("basicSetting").TabPages.Cast<TabPage>().Select(p => p.Text).ToArray();
+            return h.Get<TabControl>("mainTabs").TabPages.Cast<TabPage>().Select(p => p.Text).ToArray();
         }
 
         [Fact]

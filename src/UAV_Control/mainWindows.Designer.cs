@@ -8,7 +8,7 @@ namespace UAV_Control
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(UAV_Control.mainWindows));
             this.statusStrip1 = new System.Windows.Forms.StatusStrip();
-            this.basicSetting = new System.Windows.Forms.TabControl();
+            this.mainTabs = new System.Windows.Forms.TabControl();
             this.settingPage = new System.Windows.Forms.TabPage();
             this.english_btn = new System.Windows.Forms.Button();
             this.chinese_btn = new System.Windows.Forms.Button();
@@ -192,7 +192,7 @@ namespace UAV_Control
             this.received_data_labl = new System.Windows.Forms.Label();
             this.send_data_txt = new System.Windows.Forms.TextBox();
             this.send_data_labl = new System.Windows.Forms.Label();
-            this.basicSetting.SuspendLayout();
+            this.mainTabs.SuspendLayout();
             this.settingPage.SuspendLayout();
             this.formation_setting_gb.SuspendLayout();
             this.height_setting_gb.SuspendLayout();
@@ -216,18 +216,18 @@ namespace UAV_Control
             this.statusStrip1.TabIndex = 0;
             this.statusStrip1.Text = "l";
             // 
-            // basicSetting
+            // mainTabs
             // 
-            this.basicSetting.Controls.Add(this.settingPage);
-            this.basicSetting.Controls.Add(this.controlPage);
-            this.basicSetting.Controls.Add(this.keyboardPage);
-            this.basicSetting.Controls.Add(this.serialPage);
-            this.basicSetting.Controls.Add(this.tabDianTiaoPage);
-            this.basicSetting.Location = new System.Drawing.Point(13, 12);
-            this.basicSetting.Name = "basicSetting";
-            this.basicSetting.SelectedIndex = 0;
-            this.basicSetting.Size = new System.Drawing.Size(872, 413);
-            this.basicSetting.TabIndex = 1;
+            this.mainTabs.Controls.Add(this.settingPage);
+            this.mainTabs.Controls.Add(this.controlPage);
+            this.mainTabs.Controls.Add(this.keyboardPage);
+            this.mainTabs.Controls.Add(this.serialPage);
+            this.mainTabs.Controls.Add(this.tabDianTiaoPage);
+            this.mainTabs.Location = new System.Drawing.Point(13, 12);
+            this.mainTabs.Name = "mainTabs";
+            this.mainTabs.SelectedIndex = 0;
+            this.mainTabs.Size = new System.Drawing.Size(872, 413);
+            this.mainTabs.TabIndex = 1;
             // 
             // settingPage
             // 
@@ -2258,13 +2258,13 @@ namespace UAV_Control
             this.Controls.Add(this.received_data_labl);
             this.Controls.Add(this.serial_status_bar_txt);
             this.Controls.Add(this.serial_status_bar_labl);
-            this.Controls.Add(this.basicSetting);
+            this.Controls.Add(this.mainTabs);
             this.Controls.Add(this.statusStrip1);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "mainWindows";
             this.Text = "浙江兔行科技有限公司 地面站 v6.5.14";
             this.Load += new System.EventHandler(this.mainWindows_Load);
-            this.basicSetting.ResumeLayout(false);
+            this.mainTabs.ResumeLayout(false);
             this.settingPage.ResumeLayout(false);
             this.formation_setting_gb.ResumeLayout(false);
             this.formation_setting_gb.PerformLayout();

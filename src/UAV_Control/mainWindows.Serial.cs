@@ -570,9 +570,9 @@ namespace UAV_Control
         private byte getSumBytes(byte[] array)
         {
             int sum = 0;
-            foreach(byte doit in array)
+            foreach(byte item in array)
             {
-                sum += Convert.ToInt32(doit);
+                sum += Convert.ToInt32(item);
             }
             // For the read request AA AF 02 01 01 00, the sum is 170 + 175 + 2 + 1 + 1 + 0 = 349,
             // and 349 % 256 = 93, or 0x5D.

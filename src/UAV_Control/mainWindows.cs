@@ -72,7 +72,7 @@ namespace UAV_Control
 
         private IContainer components;
         private StatusStrip statusStrip1;
-        private TabControl basicSetting;
+        private TabControl mainTabs;
         private TabPage settingPage;
         private GroupBox channel_setting_gb;
         private TabPage controlPage;
